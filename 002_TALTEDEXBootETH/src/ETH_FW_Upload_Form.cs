@@ -122,7 +122,7 @@ namespace TALTEDEX.BootETH
             ParaInterface.DeviceFound += new System.EventHandler(ParaInterface_DeviceFound);
             ParaInterface.DeviceLost += new System.EventHandler(ParaInterface_DeviceLost);
 
-            foreach (Device dev in ParaInterface.Devices)
+            foreach (Device dev in ParaInterface.Devices.Values)
             {
                 CheckAndAddDevice(dev);
             }

@@ -26,7 +26,7 @@ namespace TALTEDEX.ExampleHost
 
         public TALTEDEXParaInterface ParaInterface { get; } = new TALTEDEXParaInterface();
 
-        /// <summary>Connects the device of each new file in the folder and disconnects those whose file is gone.</summary>
+        /// <summary>Connects (with its parameter list read) the device of each new file in the folder and disconnects those whose file is gone.</summary>
         public void ScanDevices()
         {
             string[] files = Directory.GetFiles(devicesFolder, "*.xml");
@@ -38,6 +38,7 @@ namespace TALTEDEX.ExampleHost
             foreach (string file in files.Except(connected.Keys).OrderBy(f => f))
             {
                 connected[file] = new Device(file);
+                connected[file].DeviceInitialize(true, ParaInterface.Licenses);
                 ParaInterface.Connect(connected[file]);
             }
         }
