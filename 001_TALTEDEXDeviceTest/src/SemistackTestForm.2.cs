@@ -1,6 +1,7 @@
 using TALTEDEX.DeviceTest.Properties;
 using TALTEDEX.Interface;
 using TALTEDEX.PlugIn;
+using FirmwareParaID;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using TALTEDEX.Interface;
 using TALTEDEX.Interface.Parameter;
-using Bootloader_ETH;
+using TALTEDEX.BootETH;
 using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;

@@ -2,14 +2,11 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using TALTEDEX.Interface;
-using TALTEDEX.Interface.PlugIn;
-using TALTEDEX.Interface.TransportLayer;
 using TALTEDEX.PlugIn;
 using DYMO.Label.Framework;
 using System.IO;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
-using DYMO.Dls;
 
 namespace TALTEDEX.DeviceTest
 {

@@ -380,8 +380,8 @@ namespace TALTEDEX.DeviceTest
 
 
 
-            XFont consolas10Font = new XFont("Arial", 10, XFontStyle.Bold);
-            XFont consolas10FontBold = new XFont("Arial", 10, XFontStyle.Regular);
+            XFont consolas10Font = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont consolas10FontBold = new XFont("Arial", 10, XFontStyleEx.Regular);
 
             // Description at x, data 130 points to the right, each in its own box so long text
             // does not shift the other.
@@ -390,7 +390,7 @@ namespace TALTEDEX.DeviceTest
         }
         private void print_digital_input(string desc, PictureBox value, int x, int y, XGraphics pdf)
         {
-            XFont font = new XFont("Arial", 10, XFontStyle.Regular);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
             pdf.DrawString(desc, font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
 
             // The Image Tag carries the state: null prints "n.V.", 2 prints "OK", and any other
@@ -404,7 +404,7 @@ namespace TALTEDEX.DeviceTest
         private void print_digital_output(string desc, PictureBox result, float measurementLow, float measurementHigh, int x, int y, XGraphics pdf)
 
         {
-            XFont font = new XFont("Arial", 10, XFontStyle.Regular);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
             pdf.DrawString(desc, font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
 
 
@@ -428,9 +428,9 @@ namespace TALTEDEX.DeviceTest
         private void print_data_field_minmax(string desc, string data, string min, string max, int x, int y, XGraphics pdf, int offset = 50)
         {
             int desc_offset = 130;
-            XFont font25 = new XFont("Arial", 10, XFontStyle.Bold);
-            XFont font125 = new XFont("Arial", 10, XFontStyle.Regular);
-            XFont font75 = new XFont("Arial", 6, XFontStyle.Italic);
+            XFont font25 = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont font125 = new XFont("Arial", 10, XFontStyleEx.Regular);
+            XFont font75 = new XFont("Arial", 6, XFontStyleEx.Italic);
             if (desc != null) pdf.DrawString(desc, font25, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
             else
             {
@@ -450,8 +450,8 @@ namespace TALTEDEX.DeviceTest
         /// </summary>
         private void print_calibration(string desc, string offset, PictureBox result, string gain, PictureBox result2, int x, int y, XGraphics pdf)
         {
-            XFont boldfont = new XFont("Arial", 10, XFontStyle.Bold);
-            XFont font = new XFont("Arial", 10, XFontStyle.Regular);
+            XFont boldfont = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
             pdf.DrawString(desc, boldfont, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
             pdf.DrawString(offset, font, XBrushes.Black, new XRect(x + 80, y, 220, 100), XStringFormats.TopLeft);
             if (result.Image.Tag == null) pdf.DrawString("n.V.", boldfont, XBrushes.Black, new XRect(x + 140, y, 220, 100), XStringFormats.TopLeft);
@@ -468,7 +468,7 @@ namespace TALTEDEX.DeviceTest
         /// </summary>
         private void print_ok_image(PictureBox b, int x, int y, XGraphics pdf)
         {
-            XFont font = new XFont("Arial", 10, XFontStyle.Regular);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
             if (b.Image.Tag == null) pdf.DrawString("n.V.", font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
             else if ((int)b.Image.Tag == 2) pdf.DrawString("OK", font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
             else pdf.DrawString("Fail", font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);

@@ -3,11 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
-using TALTEDEX.General.Common;
-using TALTEDEX.General.CommonUI;
-using TALTEDEX.General.Common.Logging;
-using TALTEDEX.Parametereditor.Gui.Forms;
-using TALTEDEX.PlugIn.Main;
 
 using System.Windows.Forms;
 
@@ -37,17 +32,20 @@ namespace TALTEDEX.DeviceTest
             // only matters when no section failed, and then it yields the "_Incomplete" suffix.
             bool TestEvaluation = true;
 
+            // PDFsharp needs a font resolver where it can't use the Windows fonts; it is set once.
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
+                PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
             PdfDocument document = new PdfDocument();
 
             document.Info.Title = "Gardeno Test Report";
             PdfPage page = document.AddPage();
             XGraphics gfx = XGraphics.FromPdfPage(page);
 
-            XFont fontTitle = new XFont("Verdana", 20, XFontStyle.Bold);
-            XFont font = new XFont("Arial", 16, XFontStyle.Bold);
-            XFont fontSmall = new XFont("Arial", 10, XFontStyle.Bold);
-            XFont fontRes = new XFont("Arial", 10, XFontStyle.Regular);
-            XFont fontTollerance = new XFont("Arial", 6, XFontStyle.Italic);
+            XFont fontTitle = new XFont("Verdana", 20, XFontStyleEx.Bold);
+            XFont font = new XFont("Arial", 16, XFontStyleEx.Bold);
+            XFont fontSmall = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont fontRes = new XFont("Arial", 10, XFontStyleEx.Regular);
+            XFont fontTollerance = new XFont("Arial", 6, XFontStyleEx.Italic);
 
             gfx.DrawString("Gardeno Semistack Test Report", fontTitle, XBrushes.Black,
               new XRect(40, 20, page.Width, 20), XStringFormats.TopLeft);

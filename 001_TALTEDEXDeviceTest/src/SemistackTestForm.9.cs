@@ -1,7 +1,3 @@
-using TALTEDEX.Core;
-using TALTEDEX.CommunicationInterface;
-using TALTEDEX.Functionblock_Interface;
-using TALTEDEX.FTDI_Com_Control;
 using System;
 using System.IO.Ports;
 using System.IO.Pipes;
@@ -629,8 +625,6 @@ namespace TALTEDEX.DeviceTest
         /// These delegates allow handlers to be marshalled to the UI thread through Invoke when
         /// events arrive from other threads.
         /// </summary>
-        private delegate void DeviceFoundDelegate(object sender, EventArgs e);
-        private delegate void DeviceLostDelegate(object sender, EventArgs e);
 
         private delegate void ProgramFinishedDelegate(object sender, EventArgs e);
 

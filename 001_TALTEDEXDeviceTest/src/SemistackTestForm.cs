@@ -16,7 +16,7 @@ using DYMO.Label.Framework;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 
-using Bootloader_ETH;
+using TALTEDEX.BootETH;
 
 
 using System.Xml.Serialization;
@@ -34,6 +34,56 @@ namespace TALTEDEX.DeviceTest
 
     public partial class SemistackTestForm : Form
     {
+        private TALTEDEXParaInterface ParaInterface;
+        private ListViewTextWriter ConsoleOut;
+        private List<string> messages;
+        private Device TestDevice;
+        private Device DeviceUnderTest;
+        private UInt32 DUTSerialNumber;
+        private UInt32[] DUTProcessorSerialNumber;
+        private int CommissioningStatus;
+        private int Programming_timeout;
+        private ILabel _label;
+        private Timer dauertest_timer;
+
+        private string FilenameSupplyData;
+        private string FilenameDigitalData;
+        private string FilenameCalibrationData;
+        private string FilenameStackData;
+        private string FilenameEncoderData;
+        private string FilenameMiscData;
+        private string FilenameCANData;
+        private string FilenameDevices;
+        private string PathnameDataPath;
+        private string Report_filename;
+
+        private cSupplyData supplyData;
+        private cDigitalData digitalData;
+        private cSemistackPhaseData SemistackDataU;
+        private cSemistackPhaseData SemistackDataV;
+        private cSemistackPhaseData SemistackDataW;
+        private cCalibrationData calibrationData;
+        private cEncoderData encoderData;
+        private cMiscData miscData;
+        private cCANData CANData;
+
+        /// <summary>
+        /// Firmware numbers in the order of firmware_selector.
+        /// </summary>
+        private enum firmware { Testapp = 1, Bootloader = 2, Application = 3 }
+
+        // CAN bus levels after ISO 11898, in V
+        private const float CANMinPassive = 2.0f;
+        private const float CANMaxPassive = 3.0f;
+        private const float CANMinActiveH = 2.75f;
+        private const float CANMaxActiveH = 4.5f;
+        private const float CANMaxActiveL = 2.25f;
+        // active level of the halt signals, in V
+        private const float HaltMinActiveLevel = 3.0f;
+        private const float HaltMaxActiveLevel = 3.6f;
+        // largest offset of an analog measurement, as part of the full scale
+        private const float AnalogMesaurementMaximumOffset = 0.05f;
+
         public SemistackTestForm()
         {
             InitializeComponent();

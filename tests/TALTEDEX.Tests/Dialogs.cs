@@ -15,10 +15,11 @@ namespace TALTEDEX.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                // A box another thread shows is answered too: it is listed with the open forms.
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.DialogResult = answer;
+                    box.BeginInvoke(new Action(() => box.DialogResult = answer));
                 }
             };
             timer.Start();

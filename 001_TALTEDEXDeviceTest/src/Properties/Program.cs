@@ -8,19 +8,14 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using TALTEDEX.PlugIn;
 
-using Device;
 using FirmwareParaID;
-using HybridDsp;
-using TALTEDEX.LMI;
-using PerfomanceReport;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using DYMO.Label.Framework;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using TALTEDEX.Datalogging;
-using Bootloader_ETH;
+using TALTEDEX.BootETH;
 
 namespace TALTEDEX.DeviceTest.Properties
 {
