@@ -6,20 +6,24 @@ using System.Windows.Forms;
 
 namespace TALTEDEX.Tests
 {
-    /// <summary>Answers the message boxes that a call shows, as the operator would, and returns their texts.</summary>
+    /// <summary>Answers the dialogs that a call shows, as the operator would, and returns their texts.</summary>
     static class Dialogs
     {
-        public static List<string> Answer(Action call, DialogResult answer = DialogResult.OK)
+        /// <summary>A message box gives its text, another dialog its title; answer may look at the dialog first.</summary>
+        public static List<string> Answer(Action call, DialogResult answer = DialogResult.OK, Action<Form> look = null)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                // A box another thread shows is answered too: it is listed with the open forms.
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                // A dialog another thread shows is answered too: it is listed with the open forms.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answered.Contains(f)).ToList())
                 {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.BeginInvoke(new Action(() => box.DialogResult = answer));
+                    answered.Add(box);
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    box.BeginInvoke(new Action(() => { look?.Invoke(box); box.DialogResult = answer; }));
                 }
             };
             timer.Start();
