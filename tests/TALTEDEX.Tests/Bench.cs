@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using TALTEDEX.Interface;
 using System.Windows.Forms;
 using TALTEDEX.DeviceTest;
 using TALTEDEX.ExampleHost;
@@ -46,6 +48,29 @@ namespace TALTEDEX.Tests
         private static object Settings => typeof(SemistackTestForm).Assembly.GetType("TALTEDEX.DeviceTest.Properties.Settings").GetProperty("Default").GetValue(null);
 
         public string DeviceFile(string name) => Path.Combine(Folder, "devices", name);
+
+        /// <summary>Gives a parameter of a device file another value before the device connects.</summary>
+        public void SetValue(string file, int id, string value)
+        {
+            string path = DeviceFile(file);
+            File.WriteAllLines(path, File.ReadAllLines(path).Select(l => l.Contains("Id=\"" + id + "\"") ? Regex.Replace(l, "Value=\"[^\"]*\"", "Value=\"" + value + "\"") : l));
+        }
+
+        public Device Rig => Host.ParaInterface.Devices.Values.Single(d => d.Name == "Semistack-Test");
+        public Device Board => Host.ParaInterface.Devices.Values.Single(d => d.Name == "Testfirmware");
+
+        /// <summary>Clicks a button of the form as the operator does: its tab is selected first.</summary>
+        public static void Click(Form form, string button)
+        {
+            Button b = Ui.Get<Button>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            b.PerformClick();
+        }
+
+        /// <summary>The lines of one of the data folder's CSV files.</summary>
+        public string[] Csv(string name) => File.ReadAllLines(Path.Combine(DataDir, "Semistack" + name + ".csv"));
 
         /// <summary>Connects the devices and starts the plug-in as the host does; returns the dialogs it showed.</summary>
         public System.Collections.Generic.List<string> Start(DialogResult answer = DialogResult.OK, Action<Form> look = null)
