@@ -129,9 +129,11 @@ namespace TALTEDEX.DeviceTest
             {
                 WriteMessage("SD-Card not initialized");
                 SetImageFail(pictureBox42);
+                miscData.SD = false;
                 return false;
             }
             SetImageOK(pictureBox42);
+            miscData.SD = true;
             return true;
         }
 

@@ -528,7 +528,7 @@ namespace TALTEDEX.DeviceTest
             public bool[] Buttons;
             public byte[] Mac;
             public bool[] LEDs;
-            bool SD;
+            public bool SD;
             public float BrakeComp1, BrakeComp2, BrakeComp1Percent, BrakeComp2Percent;
 
             public bool result;

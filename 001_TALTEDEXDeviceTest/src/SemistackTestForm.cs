@@ -359,6 +359,8 @@ namespace TALTEDEX.DeviceTest
                 miscData = new cMiscData();
                 CANData = new cCANData();
                 reset_all_tests();
+                // the new miscData takes the board's MAC again
+                updateBasicTab();
             }
 
 
