@@ -13,6 +13,13 @@ namespace TALTEDEX.Tests
         public static List<string> Answer(Action call, DialogResult answer = DialogResult.OK, Action<Form> look = null)
         {
             List<string> texts = new List<string>();
+            Answer(call, texts, answer, look);
+            return texts;
+        }
+
+        /// <summary>As above, into texts, which keeps them when the call throws.</summary>
+        public static void Answer(Action call, List<string> texts, DialogResult answer, Action<Form> look = null)
+        {
             HashSet<Form> answered = new HashSet<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -29,7 +36,6 @@ namespace TALTEDEX.Tests
             timer.Start();
             try { call(); }
             finally { timer.Dispose(); }
-            return texts;
         }
     }
 }
