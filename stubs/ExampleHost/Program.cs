@@ -70,6 +70,8 @@ namespace TALTEDEX.ExampleHost
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // an error a plug-in leaves unhandled is shown, and the host goes on
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Error");
 
             Host host = new Host(args[1]);
             host.ScanDevices();
