@@ -393,6 +393,8 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool84.parameter = null;
             parameter_CheckBox_Bool86.parameter = null;
             parameter_CheckBox_Bool87.parameter = null;
+            parameter_ComboBox4.parameter = null;
+            parameter_CheckBox_Bool89.parameter = null;
         }
         /// <summary>
         /// disables all tests

@@ -59,9 +59,9 @@ namespace TALTEDEX.DeviceTest
 			// The timeout counts ReadParameterListDone events, not seconds, so its real length
 			// depends on how often the parameter list is read.
 			Programming_timeout = 120;
-			// The handler is added again on each call. If a second run starts before the first one
-			// unsubscribes, every event runs the handler twice and the countdown drops by two each
-			// time.
+			// A handler left from a run that is still waiting is removed first, so each event runs
+			// it once.
+			ParaInterface.ReadParameterListDone -= new EventHandler(waitProgrammingFinished);
 			ParaInterface.ReadParameterListDone += new EventHandler(waitProgrammingFinished);	
 		}
 		
@@ -87,9 +87,9 @@ namespace TALTEDEX.DeviceTest
 				return;
 			}
 			// The counter is decremented before the status is checked. With 120 the timeout fires
-			// on the 120th event, even if that read had reported Success.
+			// on the 120th event, unless that read reports Success.
 			Programming_timeout --;
-			if (Programming_timeout == 0)
+			if ((Programming_timeout == 0) && (TestDevice.Parameters[(ushort)ParaIndex.BootProgramStatus].Value(0,0) != "Success"))
 			{
 				ParaInterface.ReadParameterListDone -= new EventHandler(waitProgrammingFinished);	
 				toolStripStatusLabel2.Text = "Programming timeout";

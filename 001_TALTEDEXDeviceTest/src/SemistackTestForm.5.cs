@@ -200,8 +200,7 @@ namespace TALTEDEX.DeviceTest
             DeviceUnderTest.Parameters[441].WriteToDevice(target1);
             byte ret = target1;
             // The loop allows up to 50 polls of 100 ms each, so a step times out after about 5 s.
-            // i reaching 0 is the timeout signal. A reply of 0 on the very last poll still leaves
-            // i at 0 and is reported as a timeout.
+            // A step whose last poll still has no reply of 0 or 16 is reported as a timeout.
             int i = 50;
             while ((ret != 0) && (ret != 16) && (i > 0))
             {
@@ -217,7 +216,7 @@ namespace TALTEDEX.DeviceTest
                 offset = 0;
                 WriteMessage("Calibration " + name + " Offset failed");
             }
-            else if (i == 0)
+            else if (ret != 0)
             {
                 success = false;
                 offset = 0;
@@ -262,7 +261,7 @@ namespace TALTEDEX.DeviceTest
                 gain = 0;
                 WriteMessage("Calibration " + name + " Gain failed");
             }
-            else if (i == 0)
+            else if (ret != 0)
             {
                 success2 = false;
                 gain = 0;
@@ -319,7 +318,7 @@ namespace TALTEDEX.DeviceTest
                 calibrationData.offset_brake = 0;
                 WriteMessage("Calibration Comparator Step 1 failed");
             }
-            else if (i == 0)
+            else if (ret != 0)
             {
                 success = false;
                 calibrationData.gain_brake = 0;
@@ -354,7 +353,7 @@ namespace TALTEDEX.DeviceTest
                     calibrationData.offset_brake = 0;
                     WriteMessage("Calibration Comparator Step 2 failed");
                 }
-                else if (i == 0)
+                else if (ret != 0)
                 {
                     success = false;
                     calibrationData.gain_brake = 0;
@@ -476,7 +475,7 @@ namespace TALTEDEX.DeviceTest
                     SetImageFail(pictureBox38);
                     WriteMessage("Calibration write to Flash failed");
                 }
-                else if (i == 0)
+                else if (result != 0)
                 {
                     success = false;
                     SetImageFail(pictureBox38);
@@ -633,11 +632,10 @@ namespace TALTEDEX.DeviceTest
             Update();
             // In parameter 3503, bit 0 is the RX state and bit 2 latches a high-to-low transition.
             // With TX held at 1, RX must read 1 and no transition may have occurred.
+            successCAN = true;
             uint i = DeviceUnderTest.Parameters[3503].ReadFromDevice<uint>();
             if ((i & 0x00000001) == 0)
             {
-                // successCAN is not reset before this check, so a CAN-L level failure from the
-                // block above also fails this step.
                 successCAN = false;
                 WriteMessage("CAN RX is not Set while TX = 1.");
             }

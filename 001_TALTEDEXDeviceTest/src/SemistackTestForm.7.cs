@@ -614,11 +614,11 @@ namespace TALTEDEX.DeviceTest
             {
                 // FileShare.Read lets a viewer read the file while it is being written.
                 // FileMode.Create truncates any existing file of the same name.
-                FileStream fs = new FileStream(Report_filename, FileMode.Create, FileAccess.Write, FileShare.Read);
-                document.Save(fs);
-                // Only IOException is caught. If Save throws, the stream is not closed, because
-                // Close is skipped and there is no finally block.
-                fs.Close();
+                // Only IOException is caught; the stream is closed whether Save succeeds or throws.
+                using (FileStream fs = new FileStream(Report_filename, FileMode.Create, FileAccess.Write, FileShare.Read))
+                {
+                    document.Save(fs);
+                }
             }
             catch (IOException ex)
             {

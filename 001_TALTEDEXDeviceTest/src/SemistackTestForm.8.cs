@@ -15,7 +15,7 @@ namespace TALTEDEX.DeviceTest
         /// </summary>
         private void open_report()
         {
-            System.Diagnostics.Process.Start(Report_filename);
+            System.Diagnostics.Process.Start(Report_filename)?.Dispose();
         }
 
         /// <summary>

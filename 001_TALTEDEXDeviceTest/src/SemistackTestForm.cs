@@ -133,8 +133,8 @@ namespace TALTEDEX.DeviceTest
             ParaInterface.DeviceFound += new EventHandler(ParaInterface_DeviceFound);
             ParaInterface.DeviceLost += new EventHandler(ParaInterface_DeviceLost);
 
-            // If the user cancels the folder dialog, data_dir stays pointing at a missing folder.
-            // The later writes of the header files then target that path.
+            // If the user cancels the folder dialog, data_dir keeps the missing folder, which is
+            // then made, so the header files below can be written.
             if (!Directory.Exists(Properties.Settings.Default.data_dir))
             {
                 // Data Direcory is not existing. Give the user a chance to correct this
@@ -145,6 +145,10 @@ namespace TALTEDEX.DeviceTest
                 {
                     Properties.Settings.Default.data_dir = folderBrowserDialog.SelectedPath;
                     Properties.Settings.Default.Save();
+                }
+                else
+                {
+                    Directory.CreateDirectory(Properties.Settings.Default.data_dir);
                 }
             }
             // All log paths derive from data_dir, which was read after the dialog, so a folder

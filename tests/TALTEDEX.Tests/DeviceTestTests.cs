@@ -87,6 +87,21 @@ namespace TALTEDEX.Tests
         }
 
         [Fact]
+        public void InitMakesTheMissingDataFolderWhenTheFolderChoiceIsCancelled()
+        {
+            using (Bench bench = new Bench("semistack"))
+            {
+                string missing = Path.Combine(bench.Folder, "missing");
+                Bench.DataDirSetting = missing;
+                Assert.Equal(new[] { "Data directory not existing. Choose directory", "Browse For Folder" }, bench.Start(DialogResult.Cancel));
+
+                Assert.Equal(missing, Bench.DataDirSetting);
+                Assert.StartsWith("Date; Serial No; ", File.ReadAllText(Path.Combine(missing, "SemistackMisc.csv")));
+                Assert.NotNull(Ui.Get<System.Windows.Forms.Timer>(bench.Form<SemistackTestForm>(), "dauertest_timer"));
+            }
+        }
+
+        [Fact]
         public void TheRigAndTheBoardBindTheirControlsAndEnableTheTests()
         {
             using (Bench bench = new Bench("semistack"))
