@@ -229,11 +229,11 @@ namespace TALTEDEX.BootETH
                     GUI_State = (int)States.Running;
 
                     DevicesListBoxSetChecked(i, false);
-                    // Restarting the index at 0 rescans the list from the top after each update;
+                    // Setting the index to -1 rescans the list from index 0 after each update;
                     // the just-updated item was unchecked first, so it is skipped on the next
                     // pass. The uncheck is posted with BeginInvoke, so it may not have landed yet
                     // when the loop resumes.
-                    i = 0;
+                    i = -1;
                     
                     CallBackPercent(0);
                     LaunchBootP(ClientIP, ServerIP, ClientMac, FWFile.Text);
@@ -260,18 +260,21 @@ namespace TALTEDEX.BootETH
             if(!IPAddress.TryParse(textcClientIP.Text, out IPAddress ClientIP)) 
             {
                 MessageBox.Show("The client IP " + textcClientIP.Text + " is not a valid IP Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;
             }
 
             if (ClientIP.AddressFamily != AddressFamily.InterNetwork)
             {
                 MessageBox.Show("The client IP " + textcClientIP.Text + " is not a valid IP V4 Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;
             }
             
             if (comboBoxEthAdapter.SelectedItem == null)
             {
                 MessageBox.Show("Please select an Ethernet Adapter.", "No Ethernet Adapter selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;
             }
 
@@ -279,12 +282,14 @@ namespace TALTEDEX.BootETH
             if (!IsInSameSubnet(ServerIP, ClientIP, ((ComboboxItem)comboBoxEthAdapter.SelectedItem).IPInfo.IPv4Mask))
             {
                 MessageBox.Show("The server IP " + ServerIP.ToString() + " and client IP " + ClientIP.ToString() + " are not in the same subnet\n Subnet Mask" + ((ComboboxItem)comboBoxEthAdapter.SelectedItem).IPInfo.IPv4Mask.ToString(), "Wrong IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;            
             }
         
             if (!TryPhraseMac(textClientMAC.Text, out PhysicalAddress ClientMac))
             {                        
                 MessageBox.Show("The Client MAC " + textClientMAC.Text + " is not a valid.", "Client MAC Adress invalied", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;
             }
             
@@ -371,6 +376,9 @@ namespace TALTEDEX.BootETH
             // This call blocks until the update ends or AbortBOOTPUpdate is called, and progress
             // and messages arrive through the callbacks on this worker thread.
             UInt32 ReturnCode = StartBOOTPUpdate(pClientMac, ServerIPInt, ClientIPInt, (byte*)pFilename.ToPointer(),checkBoxVerbose.Checked, checkBoxSendMagic.Checked, pfnCallbackPercent, pfnCallbackMessage);
+            Marshal.FreeCoTaskMem(pFilename);
+            if (pClientMac != null)
+                Marshal.FreeHGlobal((IntPtr)pClientMac);
 
             if (ReturnCode != 0)
             {
@@ -657,17 +665,19 @@ namespace TALTEDEX.BootETH
             {
                 case (int)States.Running:
                     // abort
-                    if (MessageBox.Show("Abort?", "Bootloader running", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    // An update that ended while the question was open has set Ready already.
+                    if ((MessageBox.Show("Abort?", "Bootloader running", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) || (GUI_State != (int)States.Running))
                         return;
 
+                        // Setting Abort lets AutoUpdate stop before the next device and stops
+                        // "Successful" from being logged. It is set before the abort, so the
+                        // worker's Ready after the native call returns is not overwritten.
+                        GUI_State = (int) States.Abort;
                         // AbortBOOTPUpdate makes the blocking native call return; the worker
                         // thread then restores the button and unlocks the GUI.
                         AbortBOOTPUpdate();
                         UploadButton.Text = "Upload";
                         UpdateStatus("Abort upload");
-                        // Setting Abort lets AutoUpdate stop before the next device and stops
-                        // "Successful" from being logged.
-                        GUI_State = (int) States.Abort;
                     break;
 
 
@@ -718,6 +728,7 @@ namespace TALTEDEX.BootETH
             if (comboBoxEthAdapterFind.SelectedItem == null)
             {
                 MessageBox.Show("Please select an Ethernet Adapter.", "No Ethernet Adapter selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                LockGUI(false);
                 return;
             }
 

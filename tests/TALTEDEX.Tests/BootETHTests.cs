@@ -125,6 +125,7 @@ namespace TALTEDEX.Tests
 
             ip.Text = "300.1.1.1";
             Assert.StartsWith("The client IP 300.1.1.1 is not a valid IP Adress.", Dialogs.Answer(() => Upload.PerformClick()).Single());
+            Assert.True(Ui.Get<TextBox>(form, "FWFile").Enabled && Ui.Get<Button>(form, "OpenFWFileButton").Enabled);
             ip.Text = "::1";
             Assert.StartsWith("The client IP ::1 is not a valid IP V4 Adress.", Dialogs.Answer(() => Upload.PerformClick()).Single());
             ip.Text = Local.Address.ToString();
