@@ -728,7 +728,6 @@ namespace TALTEDEX.BootETH
             if (comboBoxEthAdapterFind.SelectedItem == null)
             {
                 MessageBox.Show("Please select an Ethernet Adapter.", "No Ethernet Adapter selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                LockGUI(false);
                 return;
             }
 
