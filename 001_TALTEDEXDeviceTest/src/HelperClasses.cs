@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using TALTEDEX.PlugIn;
 
-using FirmwareParaID;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using DYMO.Label.Framework;

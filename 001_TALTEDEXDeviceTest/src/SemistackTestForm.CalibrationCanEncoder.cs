@@ -41,52 +41,52 @@ namespace TALTEDEX.DeviceTest
                         return;
 
                     float refValue;
-                    uint channel = TestDevice.Parameters[3535].ReadFromDevice<uint>();
+                    uint channel = TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].ReadFromDevice<uint>();
                     // Tester channel 2 uses reference 401, channel 3 uses 400 and channel 4 uses
                     // 402. Any other channel gives 0, which leaves every field empty and avoids a
                     // division by zero.
                     if (channel == 2)
-                        refValue = TestDevice.Parameters[401].ReadFromDevice<float>();
+                        refValue = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<float>();
                     else if (channel == 3)
-                        refValue = TestDevice.Parameters[400].ReadFromDevice<float>();
+                        refValue = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
                     else if (channel == 4)
-                        refValue = TestDevice.Parameters[402].ReadFromDevice<float>();
+                        refValue = TestDevice.Parameters[ParaIdTestdevice.CalibrationM8V].ReadFromDevice<float>();
                     else
                         refValue = 0;
                     if (parameter_CheckBox_Bool43.Checked && refValue != 0)
-                        textBox30.Text = ((DeviceUnderTest.Parameters[555].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox30.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusU].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox30.Text = "";
                     if (parameter_CheckBox_Bool44.Checked && refValue != 0)
-                        textBox36.Text = ((DeviceUnderTest.Parameters[540].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox36.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentU].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox36.Text = "";
                     if (parameter_CheckBox_Bool45.Checked && refValue != 0)
-                        textBox38.Text = ((DeviceUnderTest.Parameters[600].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox38.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackU].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox38.Text = "";
                     if (parameter_CheckBox_Bool48.Checked && refValue != 0)
-                        textBox41.Text = ((DeviceUnderTest.Parameters[556].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox41.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusV].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox41.Text = "";
                     if (parameter_CheckBox_Bool47.Checked && refValue != 0)
-                        textBox40.Text = ((DeviceUnderTest.Parameters[541].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox40.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentV].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox40.Text = "";
                     if (parameter_CheckBox_Bool46.Checked && refValue != 0)
-                        textBox39.Text = ((DeviceUnderTest.Parameters[601].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox39.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackV].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox39.Text = "";
                     if (parameter_CheckBox_Bool63.Checked && refValue != 0)
-                        textBox46.Text = ((DeviceUnderTest.Parameters[557].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox46.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusW].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox46.Text = "";
                     if (parameter_CheckBox_Bool62.Checked && refValue != 0)
-                        textBox44.Text = ((DeviceUnderTest.Parameters[542].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox44.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentW].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox44.Text = "";
                     if (parameter_CheckBox_Bool61.Checked && refValue != 0)
-                        textBox42.Text = ((DeviceUnderTest.Parameters[602].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
+                        textBox42.Text = ((DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackW].ReadFromDevice<float>() - refValue) / refValue * 100).ToString("0.00") + " %";
                     else
                         textBox42.Text = "";
                 }
@@ -194,10 +194,10 @@ namespace TALTEDEX.DeviceTest
             // The offset step runs with the reference at 0. The tester is put in mode 1 and the
             // ADC selection mask is routed before the target code is written to 441, so the device
             // under test measures with the intended inputs already applied.
-            DeviceUnderTest.Parameters[442].WriteToDevice((float)0);
-            TestDevice.Parameters[3535].WriteToDevice((uint)1);
-            TestDevice.Parameters[3536].WriteToDevice(adc);
-            DeviceUnderTest.Parameters[441].WriteToDevice(target1);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(0f);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(1u);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(adc);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice(target1);
             byte ret = target1;
             // The loop allows up to 50 polls of 100 ms each, so a step times out after about 5 s.
             // A step whose last poll still has no reply of 0 or 16 is reported as a timeout.
@@ -206,7 +206,7 @@ namespace TALTEDEX.DeviceTest
             {
                 Thread.Sleep(100);
                 i--;
-                ret = DeviceUnderTest.Parameters[441].ReadFromDevice<byte>();
+                ret = DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].ReadFromDevice<byte>();
             }
             // A failed or timed-out step sets the ref output to 0, so calibrationData holds 0 for
             // that value. The gain step still runs after the offset step fails.
@@ -240,10 +240,10 @@ namespace TALTEDEX.DeviceTest
             // The gain step switches the tester to channel 3 and hands its measured reference
             // value (parameter 400) to the device as parameter 442. This write must come before
             // the target2 command is sent to 441.
-            TestDevice.Parameters[3535].WriteToDevice((uint)3);
-            float refference = TestDevice.Parameters[400].ReadFromDevice<float>();
-            DeviceUnderTest.Parameters[442].WriteToDevice(refference);
-            DeviceUnderTest.Parameters[441].WriteToDevice(target2);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u);
+            float refference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice(target2);
             // The poll loop starts from target1 only as a value that is neither 0 nor 16, so at
             // least one read of parameter 441 happens. Reply 0 means done, 16 means failed. Any
             // other value keeps the loop waiting.
@@ -253,7 +253,7 @@ namespace TALTEDEX.DeviceTest
             {
                 Thread.Sleep(100);
                 i--;
-                ret = DeviceUnderTest.Parameters[441].ReadFromDevice<byte>();
+                ret = DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].ReadFromDevice<byte>();
             }
             if (ret == 16)
             {
@@ -274,7 +274,7 @@ namespace TALTEDEX.DeviceTest
             }
 
             // The ADC selection is cleared after both steps, whatever their outcome.
-            TestDevice.Parameters[3536].WriteToDevice((uint)0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(0u);
             if (success2)
                 SetImageOK(img2);
             else
@@ -296,18 +296,18 @@ namespace TALTEDEX.DeviceTest
             byte ret;
             int i;
             bool success = true;
-            TestDevice.Parameters[3536].WriteToDevice((uint)1);
-            TestDevice.Parameters[3535].WriteToDevice((uint)2);
-            float refference = TestDevice.Parameters[401].ReadFromDevice<float>();
-            DeviceUnderTest.Parameters[442].WriteToDevice(refference);
-            DeviceUnderTest.Parameters[441].WriteToDevice((byte)13);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(1u);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(2u);
+            float refference = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<float>();
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice((byte)13);
             ret = 13;
             i = 50;
             while ((ret != 0) && (ret != 16) && (i > 0))
             {
                 Thread.Sleep(100);
                 i--;
-                ret = DeviceUnderTest.Parameters[441].ReadFromDevice<byte>();
+                ret = DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].ReadFromDevice<byte>();
             }
             // Step 1 writes no values on success; gain_brake and offset_brake are read only after
             // step 2 completes.
@@ -334,17 +334,17 @@ namespace TALTEDEX.DeviceTest
 
             if (success)
             {
-                TestDevice.Parameters[3535].WriteToDevice((uint)3);
-                refference = TestDevice.Parameters[400].ReadFromDevice<float>();
-                DeviceUnderTest.Parameters[442].WriteToDevice(refference);
-                DeviceUnderTest.Parameters[441].WriteToDevice((byte)14);
+                TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u);
+                refference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice((byte)14);
                 ret = 13;
                 i = 50;
                 while ((ret != 0) && (ret != 16) && (i > 0))
                 {
                     Thread.Sleep(100);
                     i--;
-                    ret = DeviceUnderTest.Parameters[441].ReadFromDevice<byte>();
+                    ret = DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].ReadFromDevice<byte>();
                 }
                 if (ret == 16)
                 {
@@ -402,37 +402,37 @@ namespace TALTEDEX.DeviceTest
 
             // A missing parameter returns false right away, before anything is logged or the tab
             // icon is set, so the tab keeps the unknown state set by resetCalibration.
-            if (!ParameterCheck(420, "Offset Udc U"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusUOffsetCalibration, "Offset Udc U"))
                 return false;
-            if (!ParameterCheck(421, "Offset Udc V"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusVOffsetCalibration, "Offset Udc V"))
                 return false;
-            if (!ParameterCheck(422, "Offset Udc W"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusWOffsetCalibration, "Offset Udc W"))
                 return false;
-            if (!ParameterCheck(430, "Gain Udc U"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusUGainCalibration, "Gain Udc U"))
                 return false;
-            if (!ParameterCheck(431, "Gain Udc V"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusVGainCalibration, "Gain Udc V"))
                 return false;
-            if (!ParameterCheck(432, "Gain Udc W"))
+            if (!ParameterCheck(ParaIdTestFirmware.VoltageDcBusWGainCalibration, "Gain Udc W"))
                 return false;
-            if (!ParameterCheck(400, "Offset I U"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentUOffsetCalibration, "Offset I U"))
                 return false;
-            if (!ParameterCheck(401, "Offset I V"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentVOffsetCalibration, "Offset I V"))
                 return false;
-            if (!ParameterCheck(402, "Offset I W"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentWOffsetCalibration, "Offset I W"))
                 return false;
-            if (!ParameterCheck(410, "Gain I U"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentUGainCalibration, "Gain I U"))
                 return false;
-            if (!ParameterCheck(411, "Gain I V"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentVGainCalibration, "Gain I V"))
                 return false;
-            if (!ParameterCheck(412, "Gain I W"))
+            if (!ParameterCheck(ParaIdTestFirmware.CurrentWGainCalibration, "Gain I W"))
                 return false;
-            if (!ParameterCheck(441, "Cali Target"))
+            if (!ParameterCheck(ParaIdTestFirmware.CalibrationTarget, "Cali Target"))
                 return false;
-            if (!ParameterCheck(442, "Cali Ref"))
+            if (!ParameterCheck(ParaIdTestFirmware.CalibrationRef, "Cali Ref"))
                 return false;
-            if (!ParameterCheck(490, "Brake Offset"))
+            if (!ParameterCheck(ParaIdTestFirmware.BrakeCompOffsetCalibration, "Brake Offset"))
                 return false;
-            if (!ParameterCheck(491, "Brake Gain"))
+            if (!ParameterCheck(ParaIdTestFirmware.BrakeCompGainCalibration, "Brake Gain"))
                 return false;
 
             // Every channel is calibrated even after an earlier one fails, so each failure is
@@ -460,14 +460,14 @@ namespace TALTEDEX.DeviceTest
 
             if (success)
             {
-                DeviceUnderTest.Parameters[441].WriteToDevice((byte)15);
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice((byte)15);
                 byte result = 15;
                 uint i = 50;
                 while ((result != 0) && (result != 16) && (i > 0))
                 {
                     Thread.Sleep(100);
                     i--;
-                    result = DeviceUnderTest.Parameters[441].ReadFromDevice<byte>();
+                    result = DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].ReadFromDevice<byte>();
                 }
                 if (result == 16)
                 {
@@ -546,7 +546,7 @@ namespace TALTEDEX.DeviceTest
             Thread.Sleep(100);
 
             successCAN = true;
-            CANData.PassiveLevel = TestDevice.Parameters[3550].ReadFromDevice<float>();
+            CANData.PassiveLevel = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN].ReadFromDevice<float>();
             textBox4.Text = CANData.PassiveLevel[0].ToString("0.00 V");
             if (CANData.PassiveLevel[0] > CANMaxPassive)
             {
@@ -558,7 +558,7 @@ namespace TALTEDEX.DeviceTest
                 successCAN = false;
                 WriteMessage("CAN-H is too low with TX = 1. Measurement=" + CANData.PassiveLevel[0].ToString("0.00 V"));
             }
-            CANData.MaxLevel = TestDevice.Parameters[3551].ReadFromDevice<float>();
+            CANData.MaxLevel = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max].ReadFromDevice<float>();
             if (CANData.MaxLevel[0] > CANMaxPassive)
             {
                 successCAN = false;
@@ -569,7 +569,7 @@ namespace TALTEDEX.DeviceTest
                 successCAN = false;
                 WriteMessage("CAN-H Maximum is too low with TX = 1. Measurement=" + CANData.MaxLevel[0].ToString("0.00 V"));
             }
-            CANData.MinLevel = TestDevice.Parameters[3552].ReadFromDevice<float>();
+            CANData.MinLevel = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min].ReadFromDevice<float>();
             if (CANData.MinLevel[0] > CANMaxPassive)
             {
                 successCAN = false;
@@ -633,7 +633,7 @@ namespace TALTEDEX.DeviceTest
             // In parameter 3503, bit 0 is the RX state and bit 2 latches a high-to-low transition.
             // With TX held at 1, RX must read 1 and no transition may have occurred.
             successCAN = true;
-            uint i = DeviceUnderTest.Parameters[3503].ReadFromDevice<uint>();
+            uint i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
             if ((i & 0x00000001) == 0)
             {
                 successCAN = false;
@@ -657,11 +657,11 @@ namespace TALTEDEX.DeviceTest
             // Writing 0 drives TX dominant. The min and max trackers are not reseeded, so the
             // values now also cover the recessive period. For this reason CAN-H minimum and CAN-L
             // maximum are still checked against the passive limits.
-            DeviceUnderTest.Parameters[3503].WriteToDevice((uint)0);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].WriteToDevice(0u);
             Thread.Sleep(100);                                                          
 
             successCAN = true;
-            CANData.MaxLevel = TestDevice.Parameters[3551].ReadFromDevice<float>();
+            CANData.MaxLevel = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max].ReadFromDevice<float>();
             if (CANData.MaxLevel[0] > CANMaxActiveH)
             {
                 successCAN = false;
@@ -672,7 +672,7 @@ namespace TALTEDEX.DeviceTest
                 successCAN = false;
                 WriteMessage("CAN-H Maximum is too low with TX = 0. Measurement=" + CANData.MaxLevel[0].ToString("0.00 V"));
             }
-            CANData.MinLevel = TestDevice.Parameters[3552].ReadFromDevice<float>();
+            CANData.MinLevel = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min].ReadFromDevice<float>();
             textBox13.Text = CANData.MaxLevel[0].ToString("0.00 V");
             if (CANData.MinLevel[0] > CANMaxPassive)
             {
@@ -740,7 +740,7 @@ namespace TALTEDEX.DeviceTest
             toolStripProgressBar1.Value++;
             Update();
             successCAN = true;
-            i = DeviceUnderTest.Parameters[3503].ReadFromDevice<uint>();
+            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
             // After TX has been driven to 0, the transition latch in bit 2 must be set.
             if ((i & 0x00000004) == 0)
             {
@@ -800,11 +800,11 @@ namespace TALTEDEX.DeviceTest
         /// </summary>
         void CAN_ResetValues()
         {
-            DeviceUnderTest.Parameters[3503].WriteToDevice((uint)2);
-            TestDevice.Parameters[3551].WriteToDevice((float)0, 0);
-            TestDevice.Parameters[3551].WriteToDevice((float)0, 1);
-            TestDevice.Parameters[3552].WriteToDevice((float)5, 0);
-            TestDevice.Parameters[3552].WriteToDevice((float)5, 1);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].WriteToDevice(2u);
+            TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max].WriteToDevice(0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max].WriteToDevice(0f, 1);
+            TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min].WriteToDevice(5f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min].WriteToDevice(5f, 1);
         }
 
         private void linkLabel16_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -866,7 +866,7 @@ namespace TALTEDEX.DeviceTest
             // The 100 ms wait lets the device under test settle its input state after the drive
             // lines change, before 3502 is read.
             Thread.Sleep(100);
-            uint i = DeviceUnderTest.Parameters[3502].ReadFromDevice<uint>();
+            uint i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             // The bit for the channel, 1 << channel, must read 0 when + is on and − is off. Bit 3
             // is the error flag and must stay clear for any valid differential pair.
             if ((i & (1 << ((int)channel))) != 0)
@@ -895,7 +895,7 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[3502].ReadFromDevice<uint>();
+            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             // With both lines equal, only the error flag is judged; the channel bit is not
             // checked.
             if ((i & 0x00000008) == 0)
@@ -919,7 +919,7 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[3502].ReadFromDevice<uint>();
+            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             if ((i & (1 << ((int)channel))) == 0)
             {
                 WriteMessage(name + " is not on with +=off and -=on");
@@ -946,7 +946,7 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = false;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[3502].ReadFromDevice<uint>();
+            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             if ((i & 0x00000008) == 0)
             {
                 WriteMessage("Error is not set with " + name + " +=off and -=off");

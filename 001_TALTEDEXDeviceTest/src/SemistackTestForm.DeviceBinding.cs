@@ -1,7 +1,6 @@
 using TALTEDEX.DeviceTest.Properties;
 using TALTEDEX.Interface;
 using TALTEDEX.PlugIn;
-using FirmwareParaID;
 using System;
 using System.Windows.Forms;
 
@@ -17,19 +16,19 @@ namespace TALTEDEX.DeviceTest
         private void DUT_Lost()
         {
             //9. Basic Data
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)651]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3V3]);
             parameter_textbox1.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)650]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3Vref]);
             parameter_textbox2.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)652]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage5V]);
             parameter_textbox3.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)653]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V]);
             parameter_textbox4.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)654]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V_B6]);
             parameter_textbox5.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)610]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TempControlPrint]);
             parameter_textbox6.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)715]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs]);
             parameter_CheckBox_Bool2.parameter = null;
 
             //10 Supplytest
@@ -43,23 +42,23 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool29.parameter = null;
 
             //11 Digital
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_1050_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs]);
             parameter_CheckBox_Bool13.parameter = null;
             parameter_CheckBox_Bool14.parameter = null;
             parameter_CheckBox_Bool15.parameter = null;
             parameter_CheckBox_Bool16.parameter = null;
 
             //12 SDCard
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)717]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError]);
             parameter_CheckBox_Bool24.parameter = null;
             parameter_CheckBox_Bool23.parameter = null;
             parameter_CheckBox_Bool22.parameter = null;
             parameter_CheckBox_Bool21.parameter = null;
 
             //17 Misc
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3501_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands]);
             parameter_CheckBox_Bool32.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3500_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags]);
             parameter_CheckBox_Bool34.parameter = null;
             parameter_CheckBox_Bool37.parameter = null;
             parameter_CheckBox_Bool36.parameter = null;
@@ -67,11 +66,11 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool40.parameter = null;
 
             //18 Semistack
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_555_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusU]);
             parameter_textbox14.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_540_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentU]);
             parameter_textbox15.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_600_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackU]);
             parameter_textbox16.parameter = null;
             parameter_CheckBox_Bool59.parameter = null;
             parameter_CheckBox_Bool57.parameter = null;
@@ -79,11 +78,11 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool54.parameter = null;
             parameter_CheckBox_Bool52.parameter = null;
             parameter_CheckBox_Bool51.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_556_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusV]);
             parameter_textbox33.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_541_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentV]);
             parameter_textbox32.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_601_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackV]);
             parameter_textbox31.parameter = null;
             parameter_CheckBox_Bool74.parameter = null;
             parameter_CheckBox_Bool72.parameter = null;
@@ -91,41 +90,41 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool69.parameter = null;
             parameter_CheckBox_Bool67.parameter = null;
             parameter_CheckBox_Bool66.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_557_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusW]);
             parameter_textbox38.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_542_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentW]);
             parameter_textbox37.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_602_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackW]);
             parameter_textbox36.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_400_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUOffsetCalibration]);
             parameter_textbox17.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_401_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVOffsetCalibration]);
             parameter_textbox19.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_402_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWOffsetCalibration]);
             parameter_textbox21.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_410_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUGainCalibration]);
             parameter_textbox18.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_411_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVGainCalibration]);
             parameter_textbox20.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_412_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWGainCalibration]);
             parameter_textbox22.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_420_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUOffsetCalibration]);
             parameter_textbox23.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_421_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVOffsetCalibration]);
             parameter_textbox26.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_422_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWOffsetCalibration]);
             parameter_textbox28.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_430_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUGainCalibration]);
             parameter_textbox24.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_431_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVGainCalibration]);
             parameter_textbox25.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_4XX_432_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWGainCalibration]);
             parameter_textbox27.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_491_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompGainCalibration]);
             parameter_textbox29.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_490_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompOffsetCalibration]);
             parameter_textbox30.parameter = null;
-            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3503_ID]);
+            ParaInterface.TransferListRemoveParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Can]);
             parameter_CheckBox_Bool76.parameter = null;
             parameter_CheckBox_Bool77.parameter = null;
             parameter_CheckBox_Bool78.parameter = null;
@@ -162,123 +161,123 @@ namespace TALTEDEX.DeviceTest
 
             //17. Services
             //Firmwareprogramming
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3500_ID]);
-            label_Programmer_State.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3500_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3501_ID]);
-            label_Programmer_Progress.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3501_ID];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand]);
+            label_Programmer_State.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerProgress]);
+            label_Programmer_Progress.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerProgress];
             // Parameter 3502 is added to the transfer list, but 3503 is not added here; the reset
             // and boot command checkboxes are bound to 3503 without it.
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3502_ID]);
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOState]);
             // The reset and boot command boxes share one rig parameter, as do the two state boxes;
             // each box presumably shows a different part of the same value, so they must stay
             // bound to the same parameter.
-            ResetCommand_CheckBox.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3503_ID];
-            BootCommand_CheckBox.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3503_ID];
-            ResetState_CheckBox.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3502_ID];
-            BootState_CheckBox.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3502_ID];
+            ResetCommand_CheckBox.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOCommand];
+            BootCommand_CheckBox.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOCommand];
+            ResetState_CheckBox.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOState];
+            BootState_CheckBox.parameter = TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOState];
             // Index 0 is the first firmware entry; the programming button sends SelectedIndex + 1,
             // so index 0 becomes firmware number 1.
             firmware_selector.SelectedIndex = 0;
 
             //14. Supplytest
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID]);
-            parameter_textbox7.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID]);
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage]);
+            parameter_textbox7.parameter = TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs]);
             // Every supply-test checkbox reads the same rig parameter 3511, so adding a checkbox
             // here needs no extra transfer-list entry.
-            parameter_CheckBox_Bool1.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool4.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool6.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool8.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool10.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool12.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool26.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool28.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool30.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
+            parameter_CheckBox_Bool1.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool4.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool6.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool8.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool10.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool12.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool26.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool28.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool30.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
 
 
             //15. Calibration
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID]);//textbox8, 9,10
-            parameter_textbox8.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID];
-            parameter_textbox9.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID];
-            parameter_textbox10.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID];
-            parameter_textbox11.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID]);
-            parameter_CheckBox_Bool20.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID];
-            parameter_CheckBox_Bool19.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID];
-            parameter_CheckBox_Bool18.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID];
-            parameter_CheckBox_Bool17.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage]);//textbox8, 9,10
+            parameter_textbox8.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage];
+            parameter_textbox9.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage];
+            parameter_textbox10.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage];
+            parameter_textbox11.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais]);
+            parameter_CheckBox_Bool20.parameter = TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais];
+            parameter_CheckBox_Bool19.parameter = TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais];
+            parameter_CheckBox_Bool18.parameter = TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais];
+            parameter_CheckBox_Bool17.parameter = TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais];
             // These controls on the calibration page show the supply-test parameters 3510 and 3511
             // again. The parameters are already on the transfer list from the supply-test block,
             // so only the binding is repeated.
-            parameter_textbox12.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID];
-            parameter_CheckBox_Bool31.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool35.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool38.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool33.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
+            parameter_textbox12.parameter = TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage];
+            parameter_CheckBox_Bool31.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool35.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool38.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool33.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
 
             //19. Digitaltest
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3530_ID]);//textbox13
-            parameter_textbox13.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3530_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID]);
-            parameter_CheckBox_Bool42.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            parameter_CheckBox_Bool41.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID]);
-            parameter_ComboBox1.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID]);
-            parameter_CheckBox_Bool43.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool44.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool45.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt]);//textbox13
+            parameter_textbox13.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.IOStackCommands]);
+            parameter_CheckBox_Bool42.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            parameter_CheckBox_Bool41.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage]);
+            parameter_ComboBox1.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage]);
+            parameter_CheckBox_Bool43.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool44.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool45.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
             // The three semistack phase groups below reuse the rig's supply, digital and combo
             // parameters (3510, 3511, 3530, 3531, 3535, 3536). All of them were added to the
             // transfer list above, so only the bindings are repeated.
-            parameter_textbox34.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID];
-            parameter_CheckBox_Bool60.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool58.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool56.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool53.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_textbox35.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3530_ID];
-            parameter_CheckBox_Bool50.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            parameter_CheckBox_Bool49.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            parameter_ComboBox2.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID];
-            parameter_CheckBox_Bool48.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool47.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool46.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_textbox39.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID];
-            parameter_CheckBox_Bool75.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool73.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool71.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_CheckBox_Bool68.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID];
-            parameter_textbox40.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3530_ID];
-            parameter_CheckBox_Bool65.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            parameter_CheckBox_Bool64.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID];
-            parameter_ComboBox3.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID];
-            parameter_CheckBox_Bool63.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool62.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
-            parameter_CheckBox_Bool61.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
+            parameter_textbox34.parameter = TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage];
+            parameter_CheckBox_Bool60.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool58.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool56.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool53.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_textbox35.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt];
+            parameter_CheckBox_Bool50.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            parameter_CheckBox_Bool49.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            parameter_ComboBox2.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage];
+            parameter_CheckBox_Bool48.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool47.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool46.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_textbox39.parameter = TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage];
+            parameter_CheckBox_Bool75.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool73.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool71.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_CheckBox_Bool68.parameter = TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs];
+            parameter_textbox40.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt];
+            parameter_CheckBox_Bool65.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            parameter_CheckBox_Bool64.parameter = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands];
+            parameter_ComboBox3.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage];
+            parameter_CheckBox_Bool63.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool62.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
+            parameter_CheckBox_Bool61.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
 
             //16. EncoderTest
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3550_ID]);
-            parameter_textbox41.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3550_ID];
-            parameter_textbox42.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3550_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3551_ID]);
-            parameter_textbox44.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3551_ID];
-            parameter_textbox43.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3551_ID];
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3552_ID]);
-            parameter_textbox46.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3552_ID];
-            parameter_textbox45.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3552_ID];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN]);
+            parameter_textbox41.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN];
+            parameter_textbox42.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max]);
+            parameter_textbox44.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max];
+            parameter_textbox43.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min]);
+            parameter_textbox46.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min];
+            parameter_textbox45.parameter = TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min];
 
-            ParaInterface.TransferListAddParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID]);//Checkboxes
-            parameter_CheckBox_Bool79.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
-            parameter_CheckBox_Bool80.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
-            parameter_CheckBox_Bool83.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
-            parameter_CheckBox_Bool84.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
-            parameter_CheckBox_Bool86.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
-            parameter_CheckBox_Bool87.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID];
+            ParaInterface.TransferListAddParameter(TestDevice.Parameters[ParaIdTestdevice.Encoder]);//Checkboxes
+            parameter_CheckBox_Bool79.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
+            parameter_CheckBox_Bool80.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
+            parameter_CheckBox_Bool83.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
+            parameter_CheckBox_Bool84.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
+            parameter_CheckBox_Bool86.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
+            parameter_CheckBox_Bool87.parameter = TestDevice.Parameters[ParaIdTestdevice.Encoder];
             // The encoder page's combo box and checkbox reuse parameters 3535 and 3536, which are
             // already on the transfer list from the digital-test block.
-            parameter_ComboBox4.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID];
-            parameter_CheckBox_Bool89.parameter = TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID];
+            parameter_ComboBox4.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage];
+            parameter_CheckBox_Bool89.parameter = TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage];
         }
 
         /// <summary>
@@ -290,20 +289,20 @@ namespace TALTEDEX.DeviceTest
         {
             //17. Services
             //Firmwareprogramming
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3500_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand]);
             label_Programmer_State.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3501_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerProgress]);
             label_Programmer_Progress.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3502_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOState]);
             ResetCommand_CheckBox.parameter = null;
             BootCommand_CheckBox.parameter = null;
             ResetState_CheckBox.parameter = null;
             BootState_CheckBox.parameter = null;
 
             //14. Supplytest
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage]);
             parameter_textbox7.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs]);
             parameter_CheckBox_Bool1.parameter = null;
             parameter_CheckBox_Bool4.parameter = null;
             parameter_CheckBox_Bool6.parameter = null;
@@ -316,12 +315,12 @@ namespace TALTEDEX.DeviceTest
 
 
             //15. Calibration
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3520_ID]);//textbox8, 9,10
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage]);//textbox8, 9,10
             parameter_textbox8.parameter = null;
             parameter_textbox9.parameter = null;
             parameter_textbox10.parameter = null;
             parameter_textbox11.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3521_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais]);
             parameter_CheckBox_Bool20.parameter = null;
             parameter_CheckBox_Bool19.parameter = null;
             parameter_CheckBox_Bool18.parameter = null;
@@ -333,14 +332,14 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool33.parameter = null;
 
             //19. Digitaltest
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3530_ID]);//textbox13
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt]);//textbox13
             parameter_textbox13.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3531_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.IOStackCommands]);
             parameter_CheckBox_Bool42.parameter = null;
             parameter_CheckBox_Bool41.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage]);
             parameter_ComboBox1.parameter = null;
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage]);
             parameter_CheckBox_Bool43.parameter = null;
             parameter_CheckBox_Bool44.parameter = null;
             parameter_CheckBox_Bool45.parameter = null;
@@ -370,23 +369,23 @@ namespace TALTEDEX.DeviceTest
             parameter_CheckBox_Bool61.parameter = null;
 
             //controller encoder
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3550_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN]);
             parameter_textbox41.parameter = null;
             parameter_textbox42.parameter = null;
 
             //Controller analog
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3551_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Max]);
             parameter_textbox44.parameter = null;
             parameter_textbox43.parameter = null;
 
             //controller potentiometer
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3552_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.ADC_CAN_Min]);
             parameter_textbox46.parameter = null;
             parameter_textbox45.parameter = null;
 
             // other tests
             // Commission Status
-            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3540_ID]);
+            ParaInterface.TransferListRemoveParameter(TestDevice.Parameters[ParaIdTestdevice.Encoder]);
             parameter_CheckBox_Bool79.parameter = null;
             parameter_CheckBox_Bool80.parameter = null;
             parameter_CheckBox_Bool83.parameter = null;
@@ -465,22 +464,22 @@ namespace TALTEDEX.DeviceTest
 
             if (TestDevice != null)
             {
-                TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3511_ID].WriteToDevice<uint>(0, 0);//initial reset itestboolean
+                TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<uint>(0, 0);//initial reset itestboolean
                 // The voltage register is written after the boolean register; both go to the test
                 // rig, so all rig outputs and measured flags start from zero before a new test
                 // run.
-                TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3510_ID].WriteToDevice<float>(0, 0);//reset ianalog_test_voltage
+                TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(0, 0);//reset ianalog_test_voltage
 
-                TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3535_ID].WriteToDevice<uint>(0, 0); //reset digitalinput um offen zu sein
-                TestDevice.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3536_ID].WriteToDevice<uint>(0, 0);//reset digital inputs open und ausgang inaktiv
+                TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<uint>(0, 0); //reset digitalinput um offen zu sein
+                TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice<uint>(0, 0);//reset digital inputs open und ausgang inaktiv
             }
             if (DeviceUnderTest != null)
             {
                 // On the unit under test, the commissioning status and the active-error value are
                 // both written as zero, so each new run starts with no commissioning state and no
                 // active error.
-                DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_1050_ID].WriteToDevice<uint>(0, 0);//commissionierungsstatus
-                DeviceUnderTest.Parameters[(ushort)ParameterId.PARA_ID_FIRM_ODRIVE_TEST_3501_ID].WriteToDevice<uint>(0, 0);//no active error
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<uint>(0, 0);//commissionierungsstatus
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands].WriteToDevice<uint>(0, 0);//no active error
             }
         }
 

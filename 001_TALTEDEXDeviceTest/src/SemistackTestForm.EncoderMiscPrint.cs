@@ -83,13 +83,13 @@ namespace TALTEDEX.DeviceTest
 
         private bool test_boot_button()
         {
-            if (ParameterCheck(3505, "Boot Button Test") == false) return false;
+            if (ParameterCheck(ParaIdTestFirmware.BootButton, "Boot Button Test") == false) return false;
 
             MessageBox.Show("Hold Boot Button while pressing Ok", "Boot Button Test", MessageBoxButtons.OK);
 
             // The read happens after the operator closes the dialog while still holding the
             // button, so a reading of 0 means the press was not seen.
-            if (DeviceUnderTest.Parameters[3505].ReadFromDevice<UInt32>() == 0x00)
+            if (DeviceUnderTest.Parameters[ParaIdTestFirmware.BootButton].ReadFromDevice<UInt32>() == 0x00)
             {
                 WriteMessage("Boot Button no Reaction");
                 miscData.Buttons[0] = false;
@@ -108,7 +108,7 @@ namespace TALTEDEX.DeviceTest
 
             // This check has the opposite sense to the boot button: a nonzero reading counts as no
             // reaction. Unlike the other checks, no ParameterCheck runs first.
-            if (TestDevice.Parameters[3502].ReadFromDevice<UInt32>() != 0x00)
+            if (TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerIOState].ReadFromDevice<UInt32>() != 0x00)
             {
                 WriteMessage("Reset Button no Reaction");
                 miscData.Buttons[1] = false;
@@ -122,10 +122,10 @@ namespace TALTEDEX.DeviceTest
 
         private bool test_SD_Card()
         {
-            if (ParameterCheck(3100, "SD-Card Status") == false) return false;
+            if (ParameterCheck(ParaIdTestFirmware.SDCardStatus, "SD-Card Status") == false) return false;
 
             // Only bit 0 of the status byte decides the result, and any other bits are ignored.
-            if ((DeviceUnderTest.Parameters[3100].ReadFromDevice<byte>() & 0x01) == 0x00)
+            if ((DeviceUnderTest.Parameters[ParaIdTestFirmware.SDCardStatus].ReadFromDevice<byte>() & 0x01) == 0x00)
             {
                 WriteMessage("SD-Card not initialized");
                 SetImageFail(pictureBox42);
@@ -143,11 +143,11 @@ namespace TALTEDEX.DeviceTest
             // status LEDs are switched off again at the end.
             bool out_value = true;
 
-            if (ParameterCheck(3504, "LED Test") == false) return false;
+            if (ParameterCheck(ParaIdTestFirmware.LedTest, "LED Test") == false) return false;
 
-            TestDevice.Parameters[3510].WriteToDevice<Single>(24);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<Single>(24);
             // 0x01FF sets the nine low bits, one per LED named in the following question.
-            TestDevice.Parameters[3511].WriteToDevice<UInt32>(0x01FF);
+            TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<UInt32>(0x01FF);
 
             // Waits 100 ms so the LEDs are lit before the operator is asked.
             System.Threading.Thread.Sleep(100);
@@ -166,11 +166,11 @@ namespace TALTEDEX.DeviceTest
 
             // Input LEDs are cleared before the output stage, so the operator judges only the four
             // output LEDs.
-            TestDevice.Parameters[3511].WriteToDevice<UInt32>((UInt32)0);
+            TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<UInt32>(0);
 
 
             // 0x000F sets the four low bits, matching outputs 1-4.
-            DeviceUnderTest.Parameters[1050].WriteToDevice<UInt32>(0x000F);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<UInt32>(0x000F);
             System.Threading.Thread.Sleep(100);
 
             if (MessageBox.Show("Are all four LEDs \"Out 1-4\" switched on?", "LED Test", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -186,11 +186,11 @@ namespace TALTEDEX.DeviceTest
                 miscData.LEDs[1] = true;
             }
 
-            DeviceUnderTest.Parameters[1050].WriteToDevice<UInt32>(0x0000); //All Out 1-4 OFF
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<UInt32>(0x0000); //All Out 1-4 OFF
 
             // Status LEDs are driven through the same parameter that ParameterCheck verified at
             // the start.
-            DeviceUnderTest.Parameters[3504].WriteToDevice<UInt32>(0x0001);
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.LedTest].WriteToDevice<UInt32>(0x0001);
             System.Threading.Thread.Sleep(100);
 
             if (MessageBox.Show("Are all three LEDs \"Error\", \"Run\" and \"Card\" switched on?", "LED Test", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -206,7 +206,7 @@ namespace TALTEDEX.DeviceTest
                 miscData.LEDs[2] = true;
             }
 
-            DeviceUnderTest.Parameters[3504].WriteToDevice<UInt32>(0x0000); //All Status LEDs OFF
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.LedTest].WriteToDevice<UInt32>(0x0000); //All Status LEDs OFF
 
             return out_value;
         }
@@ -216,11 +216,11 @@ namespace TALTEDEX.DeviceTest
             bool result = true;
             bool result2 = true;
             //Brake Comp Level 1
-            TestDevice.Parameters[3536].WriteToDevice<UInt32>(1);
-            TestDevice.Parameters[3535].WriteToDevice<UInt32>(0x02);
-            float measurements = TestDevice.Parameters[401].ReadFromDevice<Single>();
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice<UInt32>(1);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<UInt32>(0x02);
+            float measurements = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<Single>();
             Thread.Sleep(1000);
-            miscData.BrakeComp1 = DeviceUnderTest.Parameters[0x230].ReadFromDevice<Single>();
+            miscData.BrakeComp1 = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp].ReadFromDevice<Single>();
             // The reference is read right after the level is selected, but the board's value is
             // read only after a one-second wait. Deviation in percent of the reference: a
             // reference of 6.00 V and a board reading of 6.09 V give (6.09 - 6.00) / 6.00 * 100 =
@@ -247,10 +247,10 @@ namespace TALTEDEX.DeviceTest
 
 
             //Brake Comp Level 2
-            TestDevice.Parameters[3535].WriteToDevice<UInt32>(0x03);
-            measurements = TestDevice.Parameters[400].ReadFromDevice<Single>();
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<UInt32>(0x03);
+            measurements = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<Single>();
             Thread.Sleep(1000);
-            miscData.BrakeComp2 = DeviceUnderTest.Parameters[0x230].ReadFromDevice<Single>();
+            miscData.BrakeComp2 = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp].ReadFromDevice<Single>();
             // Same formula as level 1, but the reference comes from parameter 400 instead of 401.
             miscData.BrakeComp2Percent = (miscData.BrakeComp2 - measurements) / measurements * 100.0f;
             textBox48.Text = miscData.BrakeComp2.ToString("0.000") + " V";
@@ -269,8 +269,8 @@ namespace TALTEDEX.DeviceTest
             else SetImageFail(pictureBox87);
             // Both selector parameters go back to 0 after level 2, so the test device is left in
             // its idle state whatever the outcome.
-            TestDevice.Parameters[3536].WriteToDevice<UInt32>(0);
-            TestDevice.Parameters[3535].WriteToDevice<UInt32>(0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice<UInt32>(0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<UInt32>(0);
 
 
             // Both levels are always measured and shown, and the test passes only if both stay

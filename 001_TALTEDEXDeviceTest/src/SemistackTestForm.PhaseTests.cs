@@ -136,7 +136,7 @@ namespace TALTEDEX.DeviceTest
 
             // Starts from 0 V on parameter 3510 so the first halt reading is taken from a known
             // supply state. The halt and GPIO tests set it back to 0 V when they finish.
-            TestDevice.Parameters[3510].WriteToDevice(0.0f, 0); // PPM B6 Voltage change
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(0.0f, 0); // PPM B6 Voltage change
 
             if (!TestSemistackHalt(Phase, text, ref measurement, ref halt_pic))
                 success = false;
@@ -251,14 +251,14 @@ namespace TALTEDEX.DeviceTest
 
             // 24V from outside
             Message_Halt_B6_Off.Checked = true;
-            TestDevice.Parameters[3510].WriteToDevice(24.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(24.0f, 0);
             Message_Halt_B6_On.Checked = false;
             IR_interrupt.Checked = false;
             Thread.Sleep(200);
             // 3530 returns an array with one level per phase, indexed by Phase. Level 0 of
             // HaltSignalLevel holds the reading with IR_interrupt off.
-            measurementValue = TestDevice.Parameters[3530].ReadFromDevice<float>();
-            uint haltInput24_0 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            measurementValue = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt].ReadFromDevice<float>();
+            uint haltInput24_0 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
 
             measurement.HaltSignalLevel[0] = measurementValue[Phase];
 
@@ -287,8 +287,8 @@ namespace TALTEDEX.DeviceTest
             // handlers below. Level 1 must then fall inside the active window.
             IR_interrupt.Checked = true;
             Thread.Sleep(200);
-            uint haltInput24_1 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
-            measurementValue = TestDevice.Parameters[3530].ReadFromDevice<float>();
+            uint haltInput24_1 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
+            measurementValue = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt].ReadFromDevice<float>();
             measurement.HaltSignalLevel[1] = measurementValue[Phase];
             if (measurementValue[Phase] < HaltMinActiveLevel)
             {
@@ -319,8 +319,8 @@ namespace TALTEDEX.DeviceTest
             // clear. The result goes into level 2.
             Message_Halt_B6_On.Checked = true;
             Thread.Sleep(100);
-            measurementValue = TestDevice.Parameters[3530].ReadFromDevice<float>();
-            uint haltInput24_2 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            measurementValue = TestDevice.Parameters[ParaIdTestdevice.ADC_StackHalt].ReadFromDevice<float>();
+            uint haltInput24_2 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             measurement.HaltSignalLevel[2] = measurementValue[Phase];
             if (measurementValue[Phase] > 1.5f)
             {
@@ -346,10 +346,10 @@ namespace TALTEDEX.DeviceTest
 
 
             // 13V from outside
-            TestDevice.Parameters[3510].WriteToDevice(13.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(13.0f, 0);
             Thread.Sleep(100);
             // At 13 V the halt bit and the sum bit must both be high.
-            uint haltInput13 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint haltInput13 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((haltInput13 & (1u << (int)Phase)) == 0)
             {
                 WriteMessage(messagetext + " DUT Halt Signal has low-level with 13 V.");
@@ -363,10 +363,10 @@ namespace TALTEDEX.DeviceTest
                 measurement.halt = false;
             }
 
-            TestDevice.Parameters[3510].WriteToDevice(10.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(10.0f, 0);
             Thread.Sleep(100);
             // At 10 V both bits must be low.
-            uint haltInput10 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint haltInput10 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((haltInput10 & (1u << (int)Phase)) > 0)
             {
                 WriteMessage(messagetext + " DUT Halt Signal has high-level with 10 V.");
@@ -382,13 +382,13 @@ namespace TALTEDEX.DeviceTest
 
             // Hysteresis
 
-            TestDevice.Parameters[3510].WriteToDevice(11.5f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(11.5f, 0);
             Thread.Sleep(100);
             // The order 13 V, 10 V, then 11.5 V matters. Rising from 10 V to 11.5 V must leave the
             // bit low, which proves the switch-on threshold lies above 11.5 V. Reordering the
             // steps would no longer test the hysteresis. Only the phase bit is checked here, not
             // the sum bit.
-            uint haltInput11_5 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint haltInput11_5 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((haltInput11_5 & (1u << (int)Phase)) > 0)
             {
                 WriteMessage(messagetext + " DUT Halt Signal goes to high at 11.5V in Hysteresis");
@@ -405,8 +405,8 @@ namespace TALTEDEX.DeviceTest
             IR_interrupt.Checked = false;
 
             // Disable 24V Input afterwards
-            TestDevice.Parameters[3510].WriteToDevice(0.0f, 0);
-            TestDevice.Parameters[3511].WriteToDevice((uint)(0x2A00), 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(0.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice(0x2A00u, 0);
 
             // The picture shows the combined result of every halt step. It does not identify which
             // step failed; only the messages do.
@@ -450,9 +450,9 @@ namespace TALTEDEX.DeviceTest
             Message_B6.Checked = true;
 
             // 24V from outside
-            TestDevice.Parameters[3510].WriteToDevice(24.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(24.0f, 0);
             Thread.Sleep(100);
-            uint GPIO24 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint GPIO24 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             // The shift binds after the addition, so this is 1u << (4+Phase). For W that is 1u <<
             // 6 = 0x40.
             if ((GPIO24 & (1u << 4+(int)Phase)) == 0)
@@ -463,9 +463,9 @@ namespace TALTEDEX.DeviceTest
             }
 
             // 13V from outside
-            TestDevice.Parameters[3510].WriteToDevice(13.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(13.0f, 0);
             Thread.Sleep(100);
-            uint GPIO13 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint GPIO13 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((GPIO13 & (1u << 4+(int)Phase)) == 0)
             {
                 WriteMessage(messagetext + " DUT GPIO 1 Signal is low, but should be high with 13V");
@@ -474,9 +474,9 @@ namespace TALTEDEX.DeviceTest
             }
 
             // 10V from outside
-            TestDevice.Parameters[3510].WriteToDevice(10.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(10.0f, 0);
             Thread.Sleep(100);
-            uint GPIO10 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint GPIO10 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((GPIO10 & (1u << 4+(int)Phase)) > 0)
             {
                 WriteMessage(messagetext + " DUT GPIO 1 Signal is high, but should be low with 10V");
@@ -485,11 +485,11 @@ namespace TALTEDEX.DeviceTest
             }
 
             // Hysteresis
-            TestDevice.Parameters[3510].WriteToDevice(11.5f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(11.5f, 0);
             Thread.Sleep(100);
             // Coming up from 10 V, 11.5 V must still read low. Like the halt test, this depends on
             // running the 10 V step first.
-            uint GPIO11_5 = DeviceUnderTest.Parameters[3500].ReadFromDevice<uint>(0);
+            uint GPIO11_5 = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags].ReadFromDevice<uint>(0);
             if ((GPIO11_5 & (1u << 4 + (int)Phase)) > 0)
             {
                 WriteMessage(messagetext + " DUT GPIO 1 Signal is high, but should be low with 11.5V Hysteresis");
@@ -500,7 +500,7 @@ namespace TALTEDEX.DeviceTest
             Message_B6.Checked = false;
 
             // Disable 24V Input afterwards
-            TestDevice.Parameters[3510].WriteToDevice(0.0f, 0);
+            TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(0.0f, 0);
 
             if (success)
                 SetImageOK(pic);
@@ -552,7 +552,7 @@ namespace TALTEDEX.DeviceTest
 
             // Test all off
 
-            uint test1 = TestDevice.Parameters[3531].ReadFromDevice<uint>(0);
+            uint test1 = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands].ReadFromDevice<uint>(0);
 
             // The multiplication binds before the shift, so this is 1u << (Phase*2).
             if ((test1 & (1u << (int)Phase * 2)) != 0)
@@ -574,7 +574,7 @@ namespace TALTEDEX.DeviceTest
             PWM_top.Checked = true;
             Thread.Sleep(100);
 
-            uint test2 = TestDevice.Parameters[3531].ReadFromDevice<uint>(0);
+            uint test2 = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands].ReadFromDevice<uint>(0);
 
             if ((test2 & (1u << (int)Phase * 2)) == 0)
             {
@@ -594,7 +594,7 @@ namespace TALTEDEX.DeviceTest
             PWM_bot.Checked = true;
             Thread.Sleep(100);
 
-            uint test3 = TestDevice.Parameters[3531].ReadFromDevice<uint>(0);
+            uint test3 = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands].ReadFromDevice<uint>(0);
 
             if ((test3 & (1u << (int)Phase * 2)) != 0)
             {
@@ -615,7 +615,7 @@ namespace TALTEDEX.DeviceTest
             PWM_bot.Checked = true;
             Thread.Sleep(100);
 
-            uint test4 = TestDevice.Parameters[3531].ReadFromDevice<uint>(0);
+            uint test4 = TestDevice.Parameters[ParaIdTestdevice.IOStackCommands].ReadFromDevice<uint>(0);
             if ((test4 & (1u << (int)Phase * 2)) != 0)
             {
                 WriteMessage(messagetext + " PWM TOP does not react to STO B");
@@ -672,7 +672,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x01;
                 text = "Stack U";
                 pic = pictureBox22;
-                AnalogParameter = 555;
+                AnalogParameter = ParaIdTestFirmware.VoltageDcBusU;
             }
             else if (Phase == 1)
             {
@@ -681,7 +681,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x08;
                 text = "Stack V";
                 pic = pictureBox33;
-                AnalogParameter = 556;
+                AnalogParameter = ParaIdTestFirmware.VoltageDcBusV;
             }
             else if (Phase == 2)
             {
@@ -690,12 +690,12 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x40;
                 text = "Stack W";
                 pic = pictureBox45;
-                AnalogParameter = 557;
+                AnalogParameter = ParaIdTestFirmware.VoltageDcBusW;
             }
             else return false;
 
-            TestDevice.Parameters[3535].WriteToDevice(1u, 0);
-            TestDevice.Parameters[3536].WriteToDevice(analogChannelSelection, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(1u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(analogChannelSelection, 0);
             // The Sleep gives the channel selection and the source level time to settle before the
             // first read.
             Thread.Sleep(100);
@@ -720,10 +720,10 @@ namespace TALTEDEX.DeviceTest
 
             // 8V Test
 
-            TestDevice.Parameters[3535].WriteToDevice(3u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
             // The reference value is read from parameter 400 of the test device and used as the
             // expected value for the 8 V step.
-            DCU_Offset = TestDevice.Parameters[400].ReadFromDevice<float>(0);
+            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Voltage[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
@@ -745,7 +745,7 @@ namespace TALTEDEX.DeviceTest
             }
 
             // Deselects the channel so the next analog test starts with nothing routed.
-            TestDevice.Parameters[3536].WriteToDevice(0u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(0u, 0);
 
             if (success)
                 SetImageOK(pic);
@@ -779,7 +779,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x04;
                 text = "Stack U";
                 pic = pictureBox23;
-                AnalogParameter = 540;
+                AnalogParameter = ParaIdTestFirmware.CurrentU;
             }
             else if (Phase == 1)
             {
@@ -789,7 +789,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x20;
                 text = "Stack V";
                 pic = pictureBox32;
-                AnalogParameter = 541;
+                AnalogParameter = ParaIdTestFirmware.CurrentV;
             }
             else if (Phase == 2)
             {
@@ -799,12 +799,12 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x100;
                 text = "Stack W";
                 pic = pictureBox44;
-                AnalogParameter = 542;
+                AnalogParameter = ParaIdTestFirmware.CurrentW;
             }
             else return false;
 
-            TestDevice.Parameters[3535].WriteToDevice(1u, 0);
-            TestDevice.Parameters[3536].WriteToDevice(analogChannelSelection, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(1u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(analogChannelSelection, 0);
             Thread.Sleep(100);
 
             // 0V Test
@@ -824,8 +824,8 @@ namespace TALTEDEX.DeviceTest
 
             // -8V Test
 
-            TestDevice.Parameters[3535].WriteToDevice(4u, 0);
-            DCU_Offset = TestDevice.Parameters[402].ReadFromDevice<float>(0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(4u, 0);
+            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.CalibrationM8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Current[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
@@ -848,8 +848,8 @@ namespace TALTEDEX.DeviceTest
 
             // 8V Test
 
-            TestDevice.Parameters[3535].WriteToDevice(3u, 0);
-            DCU_Offset = TestDevice.Parameters[400].ReadFromDevice<float>(0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
+            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
 
             Thread.Sleep(100);
 
@@ -869,7 +869,7 @@ namespace TALTEDEX.DeviceTest
                 success = false;
             }
 
-            TestDevice.Parameters[3536].WriteToDevice(0u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(0u, 0);
 
             if (success)
                 SetImageOK(pic);
@@ -901,7 +901,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x02;
                 text = "Stack U";
                 pic = pictureBox24;
-                AnalogParameter = 600;
+                AnalogParameter = ParaIdTestFirmware.TemperatureStackU;
             }
             else if (Phase == 1)
             {
@@ -910,7 +910,7 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x10;
                 text = "Stack V";
                 pic = pictureBox31;
-                AnalogParameter = 601;
+                AnalogParameter = ParaIdTestFirmware.TemperatureStackV;
             }
             else if (Phase == 2)
             {
@@ -919,12 +919,12 @@ namespace TALTEDEX.DeviceTest
                 analogChannelSelection = 0x80;
                 text = "Stack W";
                 pic = pictureBox41;
-                AnalogParameter = 602;
+                AnalogParameter = ParaIdTestFirmware.TemperatureStackW;
             }
             else return false;
 
-            TestDevice.Parameters[3535].WriteToDevice(1u, 0);
-            TestDevice.Parameters[3536].WriteToDevice(analogChannelSelection, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(1u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(analogChannelSelection, 0);
             Thread.Sleep(100);
 
             // 0V Test
@@ -944,8 +944,8 @@ namespace TALTEDEX.DeviceTest
 
             // 8V Test
 
-            TestDevice.Parameters[3535].WriteToDevice(3u, 0);
-            DCU_Offset = TestDevice.Parameters[400].ReadFromDevice<float>(0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
+            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Temperature[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
@@ -966,7 +966,7 @@ namespace TALTEDEX.DeviceTest
                 success = false;
             }
 
-            TestDevice.Parameters[3536].WriteToDevice(0u, 0);
+            TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(0u, 0);
 
             if (success)
                 SetImageOK(pic);
@@ -1005,7 +1005,7 @@ namespace TALTEDEX.DeviceTest
             {
                 // Input 24V from semistack
                 parameter_CheckBox_Bool28.Checked = true;
-                TestDevice.Parameters[3510].WriteToDevice(24.0f, 0);
+                TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(24.0f, 0);
             }
             else parameter_CheckBox_Bool28.Checked = false;
         }
@@ -1019,7 +1019,7 @@ namespace TALTEDEX.DeviceTest
             {
                 // Input 24V from semistack
                 parameter_CheckBox_Bool28.Checked = true;
-                TestDevice.Parameters[3510].WriteToDevice(24.0f, 0);
+                TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(24.0f, 0);
             }
             else parameter_CheckBox_Bool28.Checked = false;
         }
@@ -1033,7 +1033,7 @@ namespace TALTEDEX.DeviceTest
             {
                 // Input 24V from semistack
                 parameter_CheckBox_Bool28.Checked = true;
-                TestDevice.Parameters[3510].WriteToDevice(24.0f, 0);
+                TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice(24.0f, 0);
             }
             else parameter_CheckBox_Bool28.Checked = false;
         }

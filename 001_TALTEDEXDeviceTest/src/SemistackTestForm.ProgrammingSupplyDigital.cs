@@ -55,7 +55,7 @@ namespace TALTEDEX.DeviceTest
 			Thread.Sleep(100);
 			ResetCommand_CheckBox.Checked = false;	
 			Thread.Sleep(250);
-			TestDevice.Parameters[(ushort)ParaIndex.BootProgramStatus].WriteToDevice<uint>((uint)type,0); // programm Command
+			TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand].WriteToDevice<uint>(type,0); // programm Command
 			// The timeout counts ReadParameterListDone events, not seconds, so its real length
 			// depends on how often the parameter list is read.
 			Programming_timeout = 120;
@@ -89,7 +89,7 @@ namespace TALTEDEX.DeviceTest
 			// The counter is decremented before the status is checked. With 120 the timeout fires
 			// on the 120th event, unless that read reports Success.
 			Programming_timeout --;
-			if ((Programming_timeout == 0) && (TestDevice.Parameters[(ushort)ParaIndex.BootProgramStatus].Value(0,0) != "Success"))
+			if ((Programming_timeout == 0) && (TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand].Value(0,0) != "Success"))
 			{
 				ParaInterface.ReadParameterListDone -= new EventHandler(waitProgrammingFinished);	
 				toolStripStatusLabel2.Text = "Programming timeout";
@@ -98,7 +98,7 @@ namespace TALTEDEX.DeviceTest
 				CommissioningStatus = 0;
 				return;
 			}
-			if (TestDevice.Parameters[(ushort)ParaIndex.BootProgramStatus].Value(0,0) == "Error")
+			if (TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand].Value(0,0) == "Error")
 			{
 				ParaInterface.ReadParameterListDone -= new EventHandler(waitProgrammingFinished);	
 				toolStripStatusLabel2.Text = "Programming Error";
@@ -107,7 +107,7 @@ namespace TALTEDEX.DeviceTest
 				CommissioningStatus = 0;
 				return;
 			}
-			if (TestDevice.Parameters[(ushort)ParaIndex.BootProgramStatus].Value(0,0) == "Success")
+			if (TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerCommand].Value(0,0) == "Success")
 			{
 				ParaInterface.ReadParameterListDone -= new EventHandler(waitProgrammingFinished);	
 				// After a successful flash, reset is pulsed with the boot command cleared, so the
@@ -131,7 +131,7 @@ namespace TALTEDEX.DeviceTest
 			{
 				// The progress value is taken from the text before the first comma. For example,
 				// "42,..." sets the bar to 42. Text that is not a number throws here.
-				toolStripProgressBar1.Value = Convert.ToInt32(TestDevice.Parameters[(ushort)ParaIndex.BootProgressStatus].Value(0,0).Split(new char[] { ',' })[0]);
+				toolStripProgressBar1.Value = Convert.ToInt32(TestDevice.Parameters[ParaIdTestdevice.SerialProgrammerProgress].Value(0,0).Split(new char[] { ',' })[0]);
 				statusStrip1.Update();
 			}
 		}
@@ -347,12 +347,12 @@ namespace TALTEDEX.DeviceTest
 			toolStripProgressBar1.Value = 1;
 			// All values are read at once before any check, so the limits are compared against one
 			// snapshot.
-			supplyData.data3v3 = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Supply_Test_U3V3].ReadFromDevice<float>(0);	
-			supplyData.data3Vref = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Supply_Test_U3Vref].ReadFromDevice<float>(0);	
-			supplyData.data5v = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Supply_Test_U5V].ReadFromDevice<float>(0);	
-			supplyData.data24v = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Supply_Test_U24V].ReadFromDevice<float>(0);	
-			supplyData.data24VB6 = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Supply_Test_U24V_B].ReadFromDevice<float>(0);	
-			supplyData.dataTCP = (float)DeviceUnderTest.Parameters[(ushort)ParaIndex.Process_Data_Temperature_Control_Print].ReadFromDevice<float>(0);
+			supplyData.data3v3 = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3V3].ReadFromDevice<float>(0);	
+			supplyData.data3Vref = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3Vref].ReadFromDevice<float>(0);	
+			supplyData.data5v = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage5V].ReadFromDevice<float>(0);	
+			supplyData.data24v = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V].ReadFromDevice<float>(0);	
+			supplyData.data24VB6 = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V_B6].ReadFromDevice<float>(0);	
+			supplyData.dataTCP = DeviceUnderTest.Parameters[ParaIdTestFirmware.TempControlPrint].ReadFromDevice<float>(0);
 			
 			// The limit Tags must hold boxed floats. A different boxed type throws at the cast.
 			// Values equal to a limit fail, because both comparisons are strict.
@@ -450,7 +450,7 @@ namespace TALTEDEX.DeviceTest
 			toolStripProgressBar1.Value ++;
 			this.Update();
 			// Clears every stimulated input bit before the first input is checked for a low start.
-			TestDevice.Parameters[(ushort)ParaIndex.PowerSupplyVoltageDemodulatora].WriteToDevice<UInt32>(0,0);
+			TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<UInt32>(0,0);
 			Thread.Sleep(100);
 			if (!TestInput(0, ref digitalData.DigitalInputs[0], "Digital Input 1", pictureBox5))
 				erg = false;
@@ -475,8 +475,8 @@ namespace TALTEDEX.DeviceTest
 			this.Update();
 			// Both selections are reset to 0 so no output is driven or overloaded before the
 			// output checks.
-			DeviceUnderTest.Parameters[(ushort)ParaIndex.HealthBitsSelection].WriteToDevice<UInt32>(0,0);
-			TestDevice.Parameters[(ushort)ParaIndex.HealthBitsDemodulatoraSelection].WriteToDevice<UInt32>(0,0);
+			DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<UInt32>(0,0);
+			TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais].WriteToDevice<UInt32>(0,0);
 			Thread.Sleep(100);
 			
 			if (!TestOutput(0, ref digitalData.DigitalOutputs[0], "Digital Output 1", pictureBox11))
@@ -534,7 +534,7 @@ namespace TALTEDEX.DeviceTest
 			UInt16 regRead;
 			// A nonzero status before stimulation means some input was already high. Every input's
 			// test is marked failed then, not only the input being tested.
-			regRead = DeviceUnderTest.Parameters[(ushort)ParaIndex.CombinedStatusFrameOut].ReadFromDevice<UInt16>(0);
+			regRead = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs].ReadFromDevice<UInt16>(0);
 			if (regRead != 0)
 			{
 				WriteMessage("One Input is not low at beginning of Test " + messagetext);
@@ -542,10 +542,10 @@ namespace TALTEDEX.DeviceTest
 			}
 			// The level is set before the channel is enabled, so the input sees 21 V directly and
 			// passes through no lower level.
-			TestDevice.Parameters[(ushort)ParaIndex.InputVoltageLevelDemodulator].WriteToDevice<float>(21.0f,0);
-			TestDevice.Parameters[(ushort)ParaIndex.PowerSupplyVoltageDemodulatora].WriteToDevice<UInt32>(        Convert.ToUInt32(Math.Pow(2, bitPosition)) ,0);
+			TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(21.0f,0);
+			TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<UInt32>(        Convert.ToUInt32(Math.Pow(2, bitPosition)) ,0);
 			Thread.Sleep(100);
-			regRead = DeviceUnderTest.Parameters[(ushort)ParaIndex.CombinedStatusFrameOut].ReadFromDevice<UInt16>(0);
+			regRead = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs].ReadFromDevice<UInt16>(0);
 			if (Convert.ToInt32(regRead) != Math.Pow(2, bitPosition))
 			{
 				
@@ -560,9 +560,9 @@ namespace TALTEDEX.DeviceTest
 				erg = false;
 			}
 
-			TestDevice.Parameters[(ushort)ParaIndex.InputVoltageLevelDemodulator].WriteToDevice<float>(16.0f,0);
+			TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(16.0f,0);
 			Thread.Sleep(100);
-			regRead = DeviceUnderTest.Parameters[(ushort)ParaIndex.CombinedStatusFrameOut].ReadFromDevice<UInt16>(0);
+			regRead = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs].ReadFromDevice<UInt16>(0);
 			if (Convert.ToInt32(regRead) != Math.Pow(2, bitPosition))
 			{
 				
@@ -577,18 +577,18 @@ namespace TALTEDEX.DeviceTest
 				erg = false;
 			}
 
-			TestDevice.Parameters[(ushort)ParaIndex.InputVoltageLevelDemodulator].WriteToDevice<float>(10.0f,0);
+			TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(10.0f,0);
 			Thread.Sleep(100);
-			regRead = DeviceUnderTest.Parameters[(ushort)ParaIndex.CombinedStatusFrameOut].ReadFromDevice<UInt16>(0);
+			regRead = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs].ReadFromDevice<UInt16>(0);
 			if (regRead != 0)
 			{
 				WriteMessage(messagetext + " is not switching to low on 10V Level");
 				erg = false;
 			}
 
-			TestDevice.Parameters[(ushort)ParaIndex.InputVoltageLevelDemodulator].WriteToDevice<float>(16.0f,0);
+			TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(16.0f,0);
 			Thread.Sleep(100);
-			regRead = DeviceUnderTest.Parameters[(ushort)ParaIndex.CombinedStatusFrameOut].ReadFromDevice<UInt16>(0);
+			regRead = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs].ReadFromDevice<UInt16>(0);
 			if (regRead != 0)
 			{
 				if (Convert.ToInt32(regRead) == Math.Pow(2, bitPosition))
@@ -603,8 +603,8 @@ namespace TALTEDEX.DeviceTest
 			}
 			
 			// The level and the channel are returned to 0 so the next input starts from all low.
-			TestDevice.Parameters[(ushort)ParaIndex.InputVoltageLevelDemodulator].WriteToDevice<float>(0.0f,0);
-			TestDevice.Parameters[(ushort)ParaIndex.PowerSupplyVoltageDemodulatora].WriteToDevice<UInt32>(0,0);
+			TestDevice.Parameters[ParaIdTestdevice.DAC_OutputVoltage].WriteToDevice<float>(0.0f,0);
+			TestDevice.Parameters[ParaIdTestdevice.IOEnableDACOutputs].WriteToDevice<UInt32>(0,0);
 			Thread.Sleep(100);	
 			
 			if (erg)
@@ -629,25 +629,25 @@ namespace TALTEDEX.DeviceTest
 			toolStripProgressBar1.Value ++;
 			this.Update();
 			erg = true;
-			digitalData.DigitalOutputsMeasurementsLow[bitPosition] = TestDevice.Parameters[(ushort)ParaIndex.OutputVoltageLevelDemodulator].ReadFromDevice<float>(bitPosition);
+			digitalData.DigitalOutputsMeasurementsLow[bitPosition] = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage].ReadFromDevice<float>(bitPosition);
 			if (digitalData.DigitalOutputsMeasurementsLow[bitPosition] > (float)textBox1.Tag)
 			{
 				WriteMessage(messagetext + " is too high in switched off state. Measurement: " + digitalData.DigitalOutputsMeasurementsLow[bitPosition].ToString("0.00 V"));
 				erg = false;
 			 }
-			// SafeOutputState is a per-output fault bit mask. Bit n belongs to output n+1.
-			UInt16 fault = DeviceUnderTest.Parameters[(ushort)ParaIndex.SafeOutputState].ReadFromDevice<byte>(0);
+			// DigitalOutputError is a per-output fault bit mask. Bit n belongs to output n+1.
+			UInt16 fault = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError].ReadFromDevice<byte>(0);
 			if ((fault & (1<<bitPosition)) != 0)
 			{
 				WriteMessage(messagetext + " is in Fault during switched off state.");
 				erg = false;
 			}
-			DeviceUnderTest.Parameters[(ushort)ParaIndex.HealthBitsSelection].WriteToDevice<UInt32>(Convert.ToUInt32(1<<bitPosition), 0);
+			DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<UInt32>(Convert.ToUInt32(1<<bitPosition), 0);
 			Thread.Sleep(100);
 			// All channels are read at once so crosstalk onto the other outputs can be checked in
 			// the same pass.
-			float[] digital_out = TestDevice.Parameters[(ushort)ParaIndex.OutputVoltageLevelDemodulator].ReadFromDevice<float>();
-			fault = DeviceUnderTest.Parameters[(ushort)ParaIndex.SafeOutputState].ReadFromDevice<byte>(0);
+			float[] digital_out = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage].ReadFromDevice<float>();
+			fault = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError].ReadFromDevice<byte>(0);
 			for (int i = 0; i < 4; i ++)
 			{
 				if (i == bitPosition)
@@ -677,10 +677,10 @@ namespace TALTEDEX.DeviceTest
 			}
 			// This activates the overload relay on the tested output. The output must drop and
 			// show a fault, while the others must stay low.
-			TestDevice.Parameters[(ushort)ParaIndex.HealthBitsDemodulatoraSelection].WriteToDevice<UInt32>(Convert.ToUInt32(1<<bitPosition), 0);
+			TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais].WriteToDevice<UInt32>(Convert.ToUInt32(1<<bitPosition), 0);
 			Thread.Sleep(100);
-			digital_out = TestDevice.Parameters[(ushort)ParaIndex.OutputVoltageLevelDemodulator].ReadFromDevice<float>();
-			fault = DeviceUnderTest.Parameters[(ushort)ParaIndex.SafeOutputState].ReadFromDevice<byte>(0);
+			digital_out = TestDevice.Parameters[ParaIdTestdevice.ADC_DigOutputVoltage].ReadFromDevice<float>();
+			fault = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError].ReadFromDevice<byte>(0);
 			for (int i = 0; i < 4; i ++)
 			{
 				if (i == bitPosition)
@@ -706,8 +706,8 @@ namespace TALTEDEX.DeviceTest
 				}
 			}
 			// Both selections are cleared so the next output starts with everything off.
-			DeviceUnderTest.Parameters[(ushort)ParaIndex.HealthBitsSelection].WriteToDevice<UInt32>(0, 0);
-			TestDevice.Parameters[(ushort)ParaIndex.HealthBitsDemodulatoraSelection].WriteToDevice<UInt32>(0, 0);
+			DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs].WriteToDevice<UInt32>(0, 0);
+			TestDevice.Parameters[ParaIdTestdevice.DigitalOutputOverloadRelais].WriteToDevice<UInt32>(0, 0);
 			Thread.Sleep(100);
 			if (erg)
 			{

@@ -235,7 +235,7 @@ namespace TALTEDEX.DeviceTest
                 CommissioningStatus = 2;
 
                 tabControl1.SelectTab(tabPageProgram);
-                StartProgramFirmware(1);
+                StartProgramFirmware((uint)firmware.Testapp);
             }
             else if (CommissioningStatus == 2) //Is Programming
             {
@@ -284,7 +284,7 @@ namespace TALTEDEX.DeviceTest
                     tabControl1.SelectTab(tabPageProgram);
                     Update();
                     // Programming is started again only after a complete pass.
-                    StartProgramFirmware(3);
+                    StartProgramFirmware((uint)firmware.Application);
                 }
                 else
                 {
@@ -305,7 +305,7 @@ namespace TALTEDEX.DeviceTest
             reset_all_tests();
 
             tabControl1.SelectTab(tabPageProgram);
-            StartProgramFirmware(2);
+            StartProgramFirmware((uint)firmware.Bootloader);
         }
         private void button_StartTest_Click(object sender, EventArgs e)
         {

@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using TALTEDEX.Interface;
+using TALTEDEX.Interface.Parameter;
 using TALTEDEX.PlugIn;
 using TALTEDEX.Parametereditor;
 
@@ -369,340 +370,340 @@ namespace TALTEDEX.DeviceTest
 
 
             // Supply data Tab
-            if (ParameterCheck(36, "Device Hardware Version") == false)
+            if (ParameterCheck((ushort)ParaIndex.DeviceHardwareVersion, "Device Hardware Version") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[36]);
-            parameter_textbox48.parameter = DeviceUnderTest.Parameters[36];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[(ushort)ParaIndex.DeviceHardwareVersion]);
+            parameter_textbox48.parameter = DeviceUnderTest.Parameters[(ushort)ParaIndex.DeviceHardwareVersion];
 
 
-            if (ParameterCheck(38, "Device Serial Number") == false)
+            if (ParameterCheck((ushort)ParaIndex.DeviceSerialNumber, "Device Serial Number") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[38]);
-            parameter_textbox49.parameter = DeviceUnderTest.Parameters[38];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[(ushort)ParaIndex.DeviceSerialNumber]);
+            parameter_textbox49.parameter = DeviceUnderTest.Parameters[(ushort)ParaIndex.DeviceSerialNumber];
 
-            if (ParameterCheck(95, "Mac Serial Number") == false)
+            if (ParameterCheck((ushort)ParaIndex.MACSerialNumber, "Mac Serial Number") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[95]);
-            parameter_textbox50.parameter = DeviceUnderTest.Parameters[95];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumber]);
+            parameter_textbox50.parameter = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumber];
 
-            if (ParameterCheck(651, "3,3V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Voltage3V3, "3,3V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[651]);
-            parameter_textbox1.parameter = DeviceUnderTest.Parameters[651];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3V3]);
+            parameter_textbox1.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3V3];
 
-            if (ParameterCheck(650, "3,3V ref") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Voltage3Vref, "3,3V ref") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[650]);
-            parameter_textbox2.parameter = DeviceUnderTest.Parameters[650];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3Vref]);
+            parameter_textbox2.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage3Vref];
 
-            if (ParameterCheck(652, "5V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Voltage5V, "5V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[652]);
-            parameter_textbox3.parameter = DeviceUnderTest.Parameters[652];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage5V]);
+            parameter_textbox3.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage5V];
 
-            if (ParameterCheck(653, "24V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Voltage24V, "24V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[653]);
-            parameter_textbox4.parameter = DeviceUnderTest.Parameters[653];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V]);
+            parameter_textbox4.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V];
 
-            if (ParameterCheck(654, "24V B6") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Voltage24V_B6, "24V B6") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[654]);
-            parameter_textbox5.parameter = DeviceUnderTest.Parameters[654];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V_B6]);
+            parameter_textbox5.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Voltage24V_B6];
 
-            if (ParameterCheck(610, "Temp. CP") == false)
+            if (ParameterCheck(ParaIdTestFirmware.TempControlPrint, "Temp. CP") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[610]);
-            parameter_textbox6.parameter = DeviceUnderTest.Parameters[610];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TempControlPrint]);
+            parameter_textbox6.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.TempControlPrint];
 
-            if (ParameterCheck(715, "Digital Input") == false)
+            if (ParameterCheck(ParaIdTestFirmware.DigitalInputs, "Digital Input") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[715]);
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs]);
             // Several checkboxes share one parameter, since each shows a different bit or flag of
             // the same value.
-            parameter_CheckBox_Bool2.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool3.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool5.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool7.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool9.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool11.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool25.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool27.parameter = DeviceUnderTest.Parameters[715];
-            parameter_CheckBox_Bool29.parameter = DeviceUnderTest.Parameters[715];
+            parameter_CheckBox_Bool2.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool3.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool5.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool7.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool9.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool11.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool25.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool27.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
+            parameter_CheckBox_Bool29.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalInputs];
 
-            if (ParameterCheck(1050, "Digital Output") == false)
+            if (ParameterCheck(ParaIdTestFirmware.DigitalOutputs, "Digital Output") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[1050]);
-            parameter_CheckBox_Bool13.parameter = DeviceUnderTest.Parameters[1050];
-            parameter_CheckBox_Bool14.parameter = DeviceUnderTest.Parameters[1050];
-            parameter_CheckBox_Bool15.parameter = DeviceUnderTest.Parameters[1050];
-            parameter_CheckBox_Bool16.parameter = DeviceUnderTest.Parameters[1050];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs]);
+            parameter_CheckBox_Bool13.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs];
+            parameter_CheckBox_Bool14.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs];
+            parameter_CheckBox_Bool15.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs];
+            parameter_CheckBox_Bool16.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputs];
 
-            if (ParameterCheck(717, "Digital Output Error") == false)
+            if (ParameterCheck(ParaIdTestFirmware.DigitalOutputError, "Digital Output Error") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[717]);
-            parameter_CheckBox_Bool24.parameter = DeviceUnderTest.Parameters[717];
-            parameter_CheckBox_Bool23.parameter = DeviceUnderTest.Parameters[717];
-            parameter_CheckBox_Bool22.parameter = DeviceUnderTest.Parameters[717];
-            parameter_CheckBox_Bool21.parameter = DeviceUnderTest.Parameters[717];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError]);
+            parameter_CheckBox_Bool24.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError];
+            parameter_CheckBox_Bool23.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError];
+            parameter_CheckBox_Bool22.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError];
+            parameter_CheckBox_Bool21.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.DigitalOutputError];
 
             //Semistack tab
-            if (ParameterCheck(3501, "Stack Commands") == false)
+            if (ParameterCheck(ParaIdTestFirmware.IOStackCommands, "Stack Commands") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[3501]);
-            parameter_CheckBox_Bool32.parameter = DeviceUnderTest.Parameters[3501];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands]);
+            parameter_CheckBox_Bool32.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
 
-            if (ParameterCheck(3500, "Stack Flags") == false)
+            if (ParameterCheck(ParaIdTestFirmware.IOStackFlags, "Stack Flags") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[3500]);
-            parameter_CheckBox_Bool34.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool37.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool36.parameter = DeviceUnderTest.Parameters[3500];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags]);
+            parameter_CheckBox_Bool34.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool37.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool36.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
 
             // These are bound to Stack Commands (3501), not Stack Flags, even though they sit
             // among the flag boxes; 3501 was already checked above.
-            parameter_CheckBox_Bool39.parameter = DeviceUnderTest.Parameters[3501];
-            parameter_CheckBox_Bool40.parameter = DeviceUnderTest.Parameters[3501];
+            parameter_CheckBox_Bool39.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
+            parameter_CheckBox_Bool40.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
 
             //U
-            if (ParameterCheck(555, "Voltage U") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusU, "Voltage U") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[555]);
-            parameter_textbox14.parameter = DeviceUnderTest.Parameters[555];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusU]);
+            parameter_textbox14.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusU];
 
-            if (ParameterCheck(540, "Current U") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentU, "Current U") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[540]);
-            parameter_textbox15.parameter = DeviceUnderTest.Parameters[540];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentU]);
+            parameter_textbox15.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentU];
 
-            if (ParameterCheck(600, "Temperature U") == false)
+            if (ParameterCheck(ParaIdTestFirmware.TemperatureStackU, "Temperature U") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[600]);
-            parameter_textbox16.parameter = DeviceUnderTest.Parameters[600];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackU]);
+            parameter_textbox16.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackU];
 
             // No new ParameterCheck is needed here because 3500 and 3501 were validated and added
             // to the transfer list in the Semistack block.
-            parameter_CheckBox_Bool59.parameter = DeviceUnderTest.Parameters[3501];
-            parameter_CheckBox_Bool57.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool55.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool54.parameter = DeviceUnderTest.Parameters[3500];
+            parameter_CheckBox_Bool59.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
+            parameter_CheckBox_Bool57.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool55.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool54.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
 
-            parameter_CheckBox_Bool52.parameter = DeviceUnderTest.Parameters[3501];
-            parameter_CheckBox_Bool51.parameter = DeviceUnderTest.Parameters[3501];
+            parameter_CheckBox_Bool52.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
+            parameter_CheckBox_Bool51.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
 
             //V
-            if (ParameterCheck(556, "Voltage V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusV, "Voltage V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[556]);
-            parameter_textbox33.parameter = DeviceUnderTest.Parameters[556];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusV]);
+            parameter_textbox33.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusV];
 
-            if (ParameterCheck(541, "Current V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentV, "Current V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[541]);
-            parameter_textbox32.parameter = DeviceUnderTest.Parameters[541];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentV]);
+            parameter_textbox32.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentV];
 
-            if (ParameterCheck(601, "Temperature V") == false)
+            if (ParameterCheck(ParaIdTestFirmware.TemperatureStackV, "Temperature V") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[601]);
-            parameter_textbox31.parameter = DeviceUnderTest.Parameters[601];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackV]);
+            parameter_textbox31.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackV];
 
-            parameter_CheckBox_Bool74.parameter = DeviceUnderTest.Parameters[3501];
-            parameter_CheckBox_Bool72.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool70.parameter = DeviceUnderTest.Parameters[3500];
-            parameter_CheckBox_Bool69.parameter = DeviceUnderTest.Parameters[3500];
+            parameter_CheckBox_Bool74.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
+            parameter_CheckBox_Bool72.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool70.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
+            parameter_CheckBox_Bool69.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackFlags];
 
-            parameter_CheckBox_Bool67.parameter = DeviceUnderTest.Parameters[3501];
-            parameter_CheckBox_Bool66.parameter = DeviceUnderTest.Parameters[3501];
+            parameter_CheckBox_Bool67.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
+            parameter_CheckBox_Bool66.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.IOStackCommands];
 
             //W
-            if (ParameterCheck(557, "Voltage W") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusW, "Voltage W") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[557]);
-            parameter_textbox38.parameter = DeviceUnderTest.Parameters[557];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusW]);
+            parameter_textbox38.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusW];
 
-            if (ParameterCheck(542, "Current W") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentW, "Current W") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[542]);
-            parameter_textbox37.parameter = DeviceUnderTest.Parameters[542];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentW]);
+            parameter_textbox37.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentW];
 
-            if (ParameterCheck(602, "Temperature W") == false)
+            if (ParameterCheck(ParaIdTestFirmware.TemperatureStackW, "Temperature W") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[602]);
-            parameter_textbox36.parameter = DeviceUnderTest.Parameters[602];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackW]);
+            parameter_textbox36.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.TemperatureStackW];
 
             //Calibration tab
-            if (ParameterCheck(400, "Current U Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentUOffsetCalibration, "Current U Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[400]);
-            parameter_textbox17.parameter = DeviceUnderTest.Parameters[400];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUOffsetCalibration]);
+            parameter_textbox17.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUOffsetCalibration];
 
-            if (ParameterCheck(401, "Current V Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentVOffsetCalibration, "Current V Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[401]);
-            parameter_textbox19.parameter = DeviceUnderTest.Parameters[401];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVOffsetCalibration]);
+            parameter_textbox19.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVOffsetCalibration];
 
-            if (ParameterCheck(402, "Current W Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentWOffsetCalibration, "Current W Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[402]);
-            parameter_textbox21.parameter = DeviceUnderTest.Parameters[402];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWOffsetCalibration]);
+            parameter_textbox21.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWOffsetCalibration];
 
-            if (ParameterCheck(410, "Current U Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentUGainCalibration, "Current U Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[410]);
-            parameter_textbox18.parameter = DeviceUnderTest.Parameters[410];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUGainCalibration]);
+            parameter_textbox18.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentUGainCalibration];
 
-            if (ParameterCheck(411, "Current V Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentVGainCalibration, "Current V Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[411]);
-            parameter_textbox20.parameter = DeviceUnderTest.Parameters[411];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVGainCalibration]);
+            parameter_textbox20.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentVGainCalibration];
 
-            if (ParameterCheck(412, "Current W Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.CurrentWGainCalibration, "Current W Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[412]);
-            parameter_textbox22.parameter = DeviceUnderTest.Parameters[412];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWGainCalibration]);
+            parameter_textbox22.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.CurrentWGainCalibration];
 
-            if (ParameterCheck(420, "Voltage U Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusUOffsetCalibration, "Voltage U Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[420]);
-            parameter_textbox23.parameter = DeviceUnderTest.Parameters[420];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUOffsetCalibration]);
+            parameter_textbox23.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUOffsetCalibration];
 
-            if (ParameterCheck(421, "Voltage V Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusVOffsetCalibration, "Voltage V Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[421]);
-            parameter_textbox26.parameter = DeviceUnderTest.Parameters[421];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVOffsetCalibration]);
+            parameter_textbox26.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVOffsetCalibration];
 
-            if (ParameterCheck(422, "Voltage W Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusWOffsetCalibration, "Voltage W Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[422]);
-            parameter_textbox28.parameter = DeviceUnderTest.Parameters[422];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWOffsetCalibration]);
+            parameter_textbox28.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWOffsetCalibration];
 
-            if (ParameterCheck(430, "Voltage U Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusUGainCalibration, "Voltage U Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[430]);
-            parameter_textbox24.parameter = DeviceUnderTest.Parameters[430];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUGainCalibration]);
+            parameter_textbox24.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusUGainCalibration];
 
-            if (ParameterCheck(431, "Voltage V Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusVGainCalibration, "Voltage V Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[431]);
-            parameter_textbox25.parameter = DeviceUnderTest.Parameters[431];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVGainCalibration]);
+            parameter_textbox25.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusVGainCalibration];
 
-            if (ParameterCheck(432, "Voltage W Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageDcBusWGainCalibration, "Voltage W Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[432]);
-            parameter_textbox27.parameter = DeviceUnderTest.Parameters[432];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWGainCalibration]);
+            parameter_textbox27.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageDcBusWGainCalibration];
 
-            if (ParameterCheck(491, "Brake Comparator Gain Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.BrakeCompGainCalibration, "Brake Comparator Gain Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[491]);
-            parameter_textbox29.parameter = DeviceUnderTest.Parameters[491];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompGainCalibration]);
+            parameter_textbox29.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompGainCalibration];
 
-            if (ParameterCheck(490, "Brake Comparator Offset Calibration") == false)
+            if (ParameterCheck(ParaIdTestFirmware.BrakeCompOffsetCalibration, "Brake Comparator Offset Calibration") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[490]);
-            parameter_textbox30.parameter = DeviceUnderTest.Parameters[490];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompOffsetCalibration]);
+            parameter_textbox30.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.BrakeCompOffsetCalibration];
 
             //CAN
-            if (ParameterCheck(3503, "CAN Test") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Can, "CAN Test") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[3503]);
-            parameter_CheckBox_Bool76.parameter = DeviceUnderTest.Parameters[3503];
-            parameter_CheckBox_Bool77.parameter = DeviceUnderTest.Parameters[3503];
-            parameter_CheckBox_Bool78.parameter = DeviceUnderTest.Parameters[3503];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Can]);
+            parameter_CheckBox_Bool76.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can];
+            parameter_CheckBox_Bool77.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can];
+            parameter_CheckBox_Bool78.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can];
 
             //Encoder
-            if (ParameterCheck(3502, "Encoder Test") == false)
+            if (ParameterCheck(ParaIdTestFirmware.Encoder, "Encoder Test") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[3502]);
-            parameter_CheckBox_Bool81.parameter = DeviceUnderTest.Parameters[3502];
-            parameter_CheckBox_Bool82.parameter = DeviceUnderTest.Parameters[3502];
-            parameter_CheckBox_Bool85.parameter = DeviceUnderTest.Parameters[3502];
-            parameter_CheckBox_Bool88.parameter = DeviceUnderTest.Parameters[3502];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder]);
+            parameter_CheckBox_Bool81.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder];
+            parameter_CheckBox_Bool82.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder];
+            parameter_CheckBox_Bool85.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder];
+            parameter_CheckBox_Bool88.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder];
 
             //Misc
-            if (ParameterCheck(560, "Break Comparator Voltage") == false)
+            if (ParameterCheck(ParaIdTestFirmware.VoltageBreakComp, "Break Comparator Voltage") == false)
             {
                 return false;
             }
-            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[560]);
-            parameter_textbox47.parameter = DeviceUnderTest.Parameters[560];
+            ParaInterface.TransferListAddParameter(DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp]);
+            parameter_textbox47.parameter = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp];
 
             // Tests are enabled only after every required parameter was found and bound.
             enable_all_tests();
