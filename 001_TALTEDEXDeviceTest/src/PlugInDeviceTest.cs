@@ -94,25 +94,25 @@ namespace TALTEDEX.DeviceTest
             }
 
 
-            Device davice = null;
+            Device device = null;
 
             // A single matching device opens directly; zero or several matches go through the
             // selector.
             if (dev_select.Devices.Count == 1)
             {
-                davice = dev_select.Devices.First().Value;
+                device = dev_select.Devices.First().Value;
             }
             else
             {
-                davice = DeviceSelector.ShowSelector(dev_select);
+                device = DeviceSelector.ShowSelector(dev_select);
             }
 
 
             // A null device means no device was chosen, so the host is told the plugin closed
             // without any window opening.
-            if (davice != null)
+            if (device != null)
             {
-                if (davice.Name == "Gardeno HIL")
+                if (device.Name == "Gardeno HIL")
                 {
                     DeviceTestForm = new DeviceTestForm();
                     // Subscribed before Show so closing the window always reaches the host through
@@ -124,7 +124,7 @@ namespace TALTEDEX.DeviceTest
                     // host interface.
                     DeviceTestForm.Init(Interface);
                 }
-                else if (davice.Name == "Semistack-Test")
+                else if (device.Name == "Semistack-Test")
                 {
                     SemistackTestForm = new SemistackTestForm();
                     SemistackTestForm.FormClosed += form_FormClosed;

@@ -241,8 +241,8 @@ namespace TALTEDEX.DeviceTest
             // value (parameter 400) to the device as parameter 442. This write must come before
             // the target2 command is sent to 441.
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u);
-            float refference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
-            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+            float reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(reference);
             DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice(target2);
             // The poll loop starts from target1 only as a value that is neither 0 nor 16, so at
             // least one read of parameter 441 happens. Reply 0 means done, 16 means failed. Any
@@ -298,8 +298,8 @@ namespace TALTEDEX.DeviceTest
             bool success = true;
             TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice(1u);
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(2u);
-            float refference = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<float>();
-            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+            float reference = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<float>();
+            DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(reference);
             DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice((byte)13);
             ret = 13;
             i = 50;
@@ -335,8 +335,8 @@ namespace TALTEDEX.DeviceTest
             if (success)
             {
                 TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u);
-                refference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
-                DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(refference);
+                reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>();
+                DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationRef].WriteToDevice(reference);
                 DeviceUnderTest.Parameters[ParaIdTestFirmware.CalibrationTarget].WriteToDevice((byte)14);
                 ret = 13;
                 i = 50;
@@ -633,13 +633,13 @@ namespace TALTEDEX.DeviceTest
             // In parameter 3503, bit 0 is the RX state and bit 2 latches a high-to-low transition.
             // With TX held at 1, RX must read 1 and no transition may have occurred.
             successCAN = true;
-            uint i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
-            if ((i & 0x00000001) == 0)
+            uint status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
+            if ((status & 0x00000001) == 0)
             {
                 successCAN = false;
                 WriteMessage("CAN RX is not Set while TX = 1.");
             }
-            if ((i & 0x00000004) != 0)
+            if ((status & 0x00000004) != 0)
             {
                 successCAN = false;
                 WriteMessage("CAN High-Low-Transition is detected while TX = 1.");
@@ -740,9 +740,9 @@ namespace TALTEDEX.DeviceTest
             toolStripProgressBar1.Value++;
             Update();
             successCAN = true;
-            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
+            status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Can].ReadFromDevice<uint>();
             // After TX has been driven to 0, the transition latch in bit 2 must be set.
-            if ((i & 0x00000004) == 0)
+            if ((status & 0x00000004) == 0)
             {
                 successCAN = false;
                 WriteMessage("No CAN High-Low-Transition is detected.");
@@ -866,15 +866,15 @@ namespace TALTEDEX.DeviceTest
             // The 100 ms wait lets the device under test settle its input state after the drive
             // lines change, before 3502 is read.
             Thread.Sleep(100);
-            uint i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
+            uint status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             // The bit for the channel, 1 << channel, must read 0 when + is on and − is off. Bit 3
             // is the error flag and must stay clear for any valid differential pair.
-            if ((i & (1 << ((int)channel))) != 0)
+            if ((status & (1 << ((int)channel))) != 0)
             {
                 WriteMessage(name + " is not off with +=on and -=off");
                 subSuccess = false;
             }
-            if ((i & 0x00000008) != 0)
+            if ((status & 0x00000008) != 0)
             {
                 WriteMessage("Error is set with " + name + " +=on and -=off");
                 subSuccess = false;
@@ -895,10 +895,10 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
+            status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
             // With both lines equal, only the error flag is judged; the channel bit is not
             // checked.
-            if ((i & 0x00000008) == 0)
+            if ((status & 0x00000008) == 0)
             {
                 WriteMessage("Error is not set with " + name + " +=on and -=on");
                 subSuccess = false;
@@ -919,13 +919,13 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
-            if ((i & (1 << ((int)channel))) == 0)
+            status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
+            if ((status & (1 << ((int)channel))) == 0)
             {
                 WriteMessage(name + " is not on with +=off and -=on");
                 subSuccess = false;
             }
-            if ((i & 0x00000008) != 0)
+            if ((status & 0x00000008) != 0)
             {
                 WriteMessage("Error is set with " + name + " +=off and -=on");
                 subSuccess = false;
@@ -946,8 +946,8 @@ namespace TALTEDEX.DeviceTest
             evalz.Checked = false;
             subSuccess = true;
             Thread.Sleep(100);
-            i = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
-            if ((i & 0x00000008) == 0)
+            status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
+            if ((status & 0x00000008) == 0)
             {
                 WriteMessage("Error is not set with " + name + " +=off and -=off");
                 subSuccess = false;

@@ -218,14 +218,14 @@ namespace TALTEDEX.DeviceTest
             //Brake Comp Level 1
             TestDevice.Parameters[ParaIdTestdevice.StackSwitchRefVoltage].WriteToDevice<UInt32>(1);
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<UInt32>(0x02);
-            float measurements = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<Single>();
+            float reference = TestDevice.Parameters[ParaIdTestdevice.Calibration6V].ReadFromDevice<Single>();
             Thread.Sleep(1000);
             miscData.BrakeComp1 = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp].ReadFromDevice<Single>();
             // The reference is read right after the level is selected, but the board's value is
             // read only after a one-second wait. Deviation in percent of the reference: a
             // reference of 6.00 V and a board reading of 6.09 V give (6.09 - 6.00) / 6.00 * 100 =
             // 1.5 %.
-            miscData.BrakeComp1Percent = (miscData.BrakeComp1 - measurements) / measurements * 100.0f;
+            miscData.BrakeComp1Percent = (miscData.BrakeComp1 - reference) / reference * 100.0f;
             textBox47.Text = miscData.BrakeComp1.ToString("0.000") + " V";
             textBox49.Text = miscData.BrakeComp1Percent.ToString("0.00") + " %";
             // The band is ±2 % with the limits included, so exactly 2.00 % still passes. A level 1
@@ -248,11 +248,11 @@ namespace TALTEDEX.DeviceTest
 
             //Brake Comp Level 2
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice<UInt32>(0x03);
-            measurements = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<Single>();
+            reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<Single>();
             Thread.Sleep(1000);
             miscData.BrakeComp2 = DeviceUnderTest.Parameters[ParaIdTestFirmware.VoltageBreakComp].ReadFromDevice<Single>();
             // Same formula as level 1, but the reference comes from parameter 400 instead of 401.
-            miscData.BrakeComp2Percent = (miscData.BrakeComp2 - measurements) / measurements * 100.0f;
+            miscData.BrakeComp2Percent = (miscData.BrakeComp2 - reference) / reference * 100.0f;
             textBox48.Text = miscData.BrakeComp2.ToString("0.000") + " V";
             textBox50.Text = miscData.BrakeComp2Percent.ToString("0.00") + " %";
             if (miscData.BrakeComp2Percent > 2.0f)
@@ -382,13 +382,13 @@ namespace TALTEDEX.DeviceTest
 
 
 
-            XFont consolas10Font = new XFont("Arial", 10, XFontStyleEx.Bold);
-            XFont consolas10FontBold = new XFont("Arial", 10, XFontStyleEx.Regular);
+            XFont boldfont = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
 
             // Description at x, data 130 points to the right, each in its own box so long text
             // does not shift the other.
-            pdf.DrawString(desc, consolas10Font, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
-            pdf.DrawString(data, consolas10FontBold, XBrushes.Black, new XRect(x + 130, y, 200, 100), XStringFormats.TopLeft);
+            pdf.DrawString(desc, boldfont, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
+            pdf.DrawString(data, font, XBrushes.Black, new XRect(x + 130, y, 200, 100), XStringFormats.TopLeft);
         }
         private void print_digital_input(string desc, PictureBox value, int x, int y, XGraphics pdf)
         {
@@ -430,20 +430,20 @@ namespace TALTEDEX.DeviceTest
         private void print_data_field_minmax(string desc, string data, string min, string max, int x, int y, XGraphics pdf, int offset = 50)
         {
             int desc_offset = 130;
-            XFont font25 = new XFont("Arial", 10, XFontStyleEx.Bold);
-            XFont font125 = new XFont("Arial", 10, XFontStyleEx.Regular);
-            XFont font75 = new XFont("Arial", 6, XFontStyleEx.Italic);
-            if (desc != null) pdf.DrawString(desc, font25, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
+            XFont boldfont = new XFont("Arial", 10, XFontStyleEx.Bold);
+            XFont font = new XFont("Arial", 10, XFontStyleEx.Regular);
+            XFont tolerancefont = new XFont("Arial", 6, XFontStyleEx.Italic);
+            if (desc != null) pdf.DrawString(desc, boldfont, XBrushes.Black, new XRect(x, y, 220, 100), XStringFormats.TopLeft);
             else
             {
                 desc_offset = 0;
 
             }
-            pdf.DrawString(data, font125, XBrushes.Black, new XRect(x + desc_offset, y, 200, 100), XStringFormats.TopLeft);
+            pdf.DrawString(data, font, XBrushes.Black, new XRect(x + desc_offset, y, 200, 100), XStringFormats.TopLeft);
             if ((min != null) || (max != null))
-                if (min == null) pdf.DrawString("(x < " + max + ")", font75, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
-                else if (max == null) pdf.DrawString("(" + min + " < x)", font75, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
-                else pdf.DrawString("(" + min + " < x < " + max + ")", font75, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
+                if (min == null) pdf.DrawString("(x < " + max + ")", tolerancefont, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
+                else if (max == null) pdf.DrawString("(" + min + " < x)", tolerancefont, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
+                else pdf.DrawString("(" + min + " < x < " + max + ")", tolerancefont, XBrushes.Black, new XRect(x + desc_offset + offset, y + 2, 200, 100), XStringFormats.TopLeft);
 
         }
 
@@ -516,15 +516,15 @@ namespace TALTEDEX.DeviceTest
    
                 
    
-                    DYMO.Label.Framework.IPrinter officePrinter = DYMO.Label.Framework.Framework.GetPrinters()[printer];
+                    DYMO.Label.Framework.IPrinter labelPrinter = DYMO.Label.Framework.Framework.GetPrinters()[printer];
 
                     // Printing goes ahead only if that printer is a LabelWriter. Any other type
                     // just logs a console message.
-                    if (officePrinter is DYMO.Label.Framework.ILabelWriterPrinter)
+                    if (labelPrinter is DYMO.Label.Framework.ILabelWriterPrinter)
                     {
                         // The print parameters are passed as null.
                         DYMO.Label.Framework.ILabelWriterPrintParams printParams = null;
-                        _label.Print(officePrinter, printParams);
+                        _label.Print(labelPrinter, printParams);
                     }
                     else
                     {

@@ -657,7 +657,7 @@ namespace TALTEDEX.DeviceTest
         private bool TestSemistackAnalogVoltage(uint Phase, ref cSemistackPhaseData measurement)
         {
             bool success = true;
-            float DCU_Offset;
+            float reference;
 
             System.Windows.Forms.TextBox tb_meas_0V, tb_meas_8V;
             uint analogChannelSelection=0x00;
@@ -723,13 +723,13 @@ namespace TALTEDEX.DeviceTest
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
             // The reference value is read from parameter 400 of the test device and used as the
             // expected value for the 8 V step.
-            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
+            reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Voltage[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
             // The deviation is relative to the reference. For example, a reading of 8.10 against a
             // reference of 8.00 gives (8.10 - 8.00) / 8.00 * 100 = 1.25 %, inside the ±2 % limit.
-            measurement.VoltagePercentage = (measurement.Voltage[1] - DCU_Offset)/DCU_Offset*100f;
+            measurement.VoltagePercentage = (measurement.Voltage[1] - reference)/reference*100f;
 
             tb_meas_8V.Text = measurement.VoltagePercentage.ToString("0.00") + " %";
 
@@ -763,7 +763,7 @@ namespace TALTEDEX.DeviceTest
         private bool TestSemistackAnalogCurrent(uint Phase, ref cSemistackPhaseData measurement)
         {
             bool success = true;
-            float DCU_Offset;
+            float reference;
 
             System.Windows.Forms.TextBox tb_meas_0V, tb_meas_ref, tb_meas_target;
             uint analogChannelSelection = 0x00;
@@ -825,13 +825,13 @@ namespace TALTEDEX.DeviceTest
             // -8V Test
 
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(4u, 0);
-            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.CalibrationM8V].ReadFromDevice<float>(0);
+            reference = TestDevice.Parameters[ParaIdTestdevice.CalibrationM8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Current[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
             // With a negative reference the quotient keeps its sign. A reading of -8.08 against
             // -8.00 gives -0.08 / -8.00 * 100 = +1 %.
-            measurement.CurrentPercentage[0] = (measurement.Current[1] - DCU_Offset)/DCU_Offset*100f;
+            measurement.CurrentPercentage[0] = (measurement.Current[1] - reference)/reference*100f;
 
             tb_meas_target.Text = measurement.CurrentPercentage[0].ToString("0.00") + " %";
 
@@ -849,12 +849,12 @@ namespace TALTEDEX.DeviceTest
             // 8V Test
 
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
-            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
+            reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
 
             Thread.Sleep(100);
 
             measurement.Current[2] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
-            measurement.CurrentPercentage[1] = (measurement.Current[2] - DCU_Offset)/DCU_Offset*100f;
+            measurement.CurrentPercentage[1] = (measurement.Current[2] - reference)/reference*100f;
 
             tb_meas_ref.Text = measurement.CurrentPercentage[1].ToString("0.00") + " %";
 
@@ -886,7 +886,7 @@ namespace TALTEDEX.DeviceTest
         private bool TestSemistackAnalogTemperature(uint Phase, ref cSemistackPhaseData measurement)
         {
             bool success = true;
-            float DCU_Offset;
+            float reference;
 
             System.Windows.Forms.TextBox tb_meas_0V, tb_meas_target;
             uint analogChannelSelection = 0x00;
@@ -945,13 +945,13 @@ namespace TALTEDEX.DeviceTest
             // 8V Test
 
             TestDevice.Parameters[ParaIdTestdevice.StackSetRefVoltage].WriteToDevice(3u, 0);
-            DCU_Offset = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
+            reference = TestDevice.Parameters[ParaIdTestdevice.Calibration8V].ReadFromDevice<float>(0);
             Thread.Sleep(100);
 
             measurement.Temperature[1] = DeviceUnderTest.Parameters[AnalogParameter].ReadFromDevice<float>(0);
             // For example, 8.30 against a reference of 8.00 gives 3.75 %, which passes the ±5 %
             // limit here but would fail the ±2 % used for voltage and current.
-            measurement.TemperaturePercentage = (measurement.Temperature[1] - DCU_Offset)/DCU_Offset*100f;
+            measurement.TemperaturePercentage = (measurement.Temperature[1] - reference)/reference*100f;
 
             tb_meas_target.Text = measurement.TemperaturePercentage.ToString("0.00") + " %";
 

@@ -180,17 +180,17 @@ namespace TALTEDEX.DeviceTest
 			textBox_BLCRC.Text = DeviceUnderTest.Parameters[(ushort)ParaIndex.BootCRC].Value(0,0);
 			// The MAC is read byte by byte from the raw parameter and shown as two hex digits per
 			// box. Mac[0] is the first byte.
-			miscData.Mac[0] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(0);;
+			miscData.Mac[0] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(0);
 			textBox43.Text = miscData.Mac[0].ToString("X2");
-			miscData.Mac[1] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(1);;
+			miscData.Mac[1] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(1);
 			textBox45.Text = miscData.Mac[1].ToString("X2");
-			miscData.Mac[2] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(2);;
+			miscData.Mac[2] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(2);
 			textBox64.Text = miscData.Mac[2].ToString("X2");
-			miscData.Mac[3] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(3);;
+			miscData.Mac[3] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(3);
 			textBox63.Text = miscData.Mac[3].ToString("X2");
-			miscData.Mac[4] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(4);;
+			miscData.Mac[4] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(4);
 			textBox66.Text = miscData.Mac[4].ToString("X2");
-			miscData.Mac[5] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(5);;
+			miscData.Mac[5] = DeviceUnderTest.Parameters[(ushort)ParaIndex.MACSerialNumberRaw].ReadFromDevice<byte>(5);
 			textBox65.Text = miscData.Mac[5].ToString("X2");
 			return true;
 		}

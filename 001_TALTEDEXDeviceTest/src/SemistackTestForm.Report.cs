@@ -21,7 +21,7 @@ namespace TALTEDEX.DeviceTest
 
         private void generate_report()
         {
-            // Method: draws the one-page report (plus an optional messages page) and saves it
+            // Draws the one-page report (plus an optional messages page) and saves it
             // under PathnameDataPath; a page is only added when messages is non-empty.
             int y;
 
