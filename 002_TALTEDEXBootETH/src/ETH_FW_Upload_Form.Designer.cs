@@ -49,7 +49,7 @@ namespace TALTEDEX.BootETH
             this.label3 = new System.Windows.Forms.Label();
             this.textClientMAC = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.textcClientIP = new System.Windows.Forms.TextBox();
+            this.textClientIP = new System.Windows.Forms.TextBox();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.buttonFind = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
@@ -174,7 +174,7 @@ namespace TALTEDEX.BootETH
             this.tabManual.Controls.Add(this.label3);
             this.tabManual.Controls.Add(this.textClientMAC);
             this.tabManual.Controls.Add(this.label2);
-            this.tabManual.Controls.Add(this.textcClientIP);
+            this.tabManual.Controls.Add(this.textClientIP);
             this.tabManual.Location = new System.Drawing.Point(4, 22);
             this.tabManual.Name = "tabManual";
             this.tabManual.Padding = new System.Windows.Forms.Padding(3);
@@ -256,13 +256,13 @@ namespace TALTEDEX.BootETH
             this.label2.TabIndex = 1;
             this.label2.Text = "Client IP Adress:";
             // 
-            // textcClientIP
+            // textClientIP
             // 
-            this.textcClientIP.Location = new System.Drawing.Point(111, 33);
-            this.textcClientIP.Name = "textcClientIP";
-            this.textcClientIP.Size = new System.Drawing.Size(94, 20);
-            this.textcClientIP.TabIndex = 0;
-            this.textcClientIP.Text = "192.168.127.100";
+            this.textClientIP.Location = new System.Drawing.Point(111, 33);
+            this.textClientIP.Name = "textClientIP";
+            this.textClientIP.Size = new System.Drawing.Size(94, 20);
+            this.textClientIP.TabIndex = 0;
+            this.textClientIP.Text = "192.168.127.100";
             // 
             // tabPage1
             // 
@@ -367,7 +367,7 @@ namespace TALTEDEX.BootETH
         private System.Windows.Forms.TabPage tabManual;
         private System.Windows.Forms.CheckedListBox DevicesListBox;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox textcClientIP;
+        private System.Windows.Forms.TextBox textClientIP;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.ComboBox comboBoxEthAdapter;
         private System.Windows.Forms.Label label3;

@@ -49,7 +49,7 @@ namespace TALTEDEX.BootETH
             Running,
             Abort
         }
-        private int GUI_State;
+        private States GUI_State;
 
         class TriggerBootloader
         { // Requested bootloader mode
@@ -111,7 +111,7 @@ namespace TALTEDEX.BootETH
         public ETH_FW_Upload()
         {
             InitializeComponent();
-            GUI_State = (int)States.Ready;
+            GUI_State = States.Ready;
         }
 
         // Connect to the parameter interface and list its devices
@@ -174,7 +174,7 @@ namespace TALTEDEX.BootETH
                     }
 
                     // An abort from the button stops the loop before the next device is started.
-                    if (GUI_State == (int)States.Abort)
+                    if (GUI_State == States.Abort)
                         break;
 
                     string AddressString = dev.PInterfaceHandler.Address;
@@ -226,7 +226,7 @@ namespace TALTEDEX.BootETH
                     // request bootloader entry through the 123 progress value.
                     StartBootEvent = new SenderHandler(StartBoot.StartBootL);
                     SetButtonText(UploadButton, "Abort");
-                    GUI_State = (int)States.Running;
+                    GUI_State = States.Running;
 
                     DevicesListBoxSetChecked(i, false);
                     // Setting the index to -1 rescans the list from index 0 after each update;
@@ -249,7 +249,7 @@ namespace TALTEDEX.BootETH
 
             // Reached after the loop ends, on abort or on an exception, so the GUI is always
             // unlocked and the trigger disarmed.
-            GUI_State = (int)States.Ready;
+            GUI_State = States.Ready;
             SetButtonText(UploadButton, "Upload");
             LockGUI(false);
             StartBootEvent = null;
@@ -257,16 +257,16 @@ namespace TALTEDEX.BootETH
 
         private void ManualUpdate()
         {
-            if(!IPAddress.TryParse(textcClientIP.Text, out IPAddress ClientIP)) 
+            if(!IPAddress.TryParse(textClientIP.Text, out IPAddress ClientIP)) 
             {
-                MessageBox.Show("The client IP " + textcClientIP.Text + " is not a valid IP Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("The client IP " + textClientIP.Text + " is not a valid IP Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LockGUI(false);
                 return;
             }
 
             if (ClientIP.AddressFamily != AddressFamily.InterNetwork)
             {
-                MessageBox.Show("The client IP " + textcClientIP.Text + " is not a valid IP V4 Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("The client IP " + textClientIP.Text + " is not a valid IP V4 Adress.", "Wrong client IP Adress", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LockGUI(false);
                 return;
             }
@@ -286,14 +286,14 @@ namespace TALTEDEX.BootETH
                 return;            
             }
         
-            if (!TryPhraseMac(textClientMAC.Text, out PhysicalAddress ClientMac))
+            if (!TryParseMac(textClientMAC.Text, out PhysicalAddress ClientMac))
             {                        
                 MessageBox.Show("The Client MAC " + textClientMAC.Text + " is not a valid.", "Client MAC Adress invalied", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LockGUI(false);
                 return;
             }
             
-            GUI_State = (int)States.Running;
+            GUI_State = States.Running;
             SetButtonText(UploadButton, "Abort");
             progressBarUpdate.Value = 0;
 
@@ -304,7 +304,7 @@ namespace TALTEDEX.BootETH
                 LaunchBootP(ClientIP, ServerIP, ClientMac, FWFile.Text);
 
                 // This runs after LaunchBootP returns, whether it finished, failed or was aborted.
-                GUI_State = (int)States.Ready;
+                GUI_State = States.Ready;
                 SetButtonText(UploadButton, "Upload");
                 LockGUI(false);
             });
@@ -357,8 +357,8 @@ namespace TALTEDEX.BootETH
                 // Six bytes of unmanaged memory hold the MAC for the native call; a
                 // PhysicalAddress longer than six bytes would overrun this buffer.
                 IntPtr ptrClientMac = Marshal.AllocHGlobal(6);
-                byte[] byteCleintMac=ClientMac.GetAddressBytes();
-                Marshal.Copy(byteCleintMac, 0, ptrClientMac, byteCleintMac.Length);
+                byte[] byteClientMac=ClientMac.GetAddressBytes();
+                Marshal.Copy(byteClientMac, 0, ptrClientMac, byteClientMac.Length);
                 pClientMac = (byte*)ptrClientMac.ToPointer();
             }
 
@@ -386,7 +386,7 @@ namespace TALTEDEX.BootETH
                 MessageBox.Show("Bootloader update failed with exit code " + ReturnCodeToString(ReturnCode) + " (" + ReturnCode.ToString() + ").\nSee Status log for more info.",
                                 "Bootloader update failed", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
-            else if(GUI_State==(int) States.Running)
+            else if(GUI_State==States.Running)
                     UpdateStatus("Successful");
         }
 
@@ -604,15 +604,15 @@ namespace TALTEDEX.BootETH
             return null;
         }
         
-        // Phrase Mac from string
-        public static bool TryPhraseMac(string mac, out PhysicalAddress MacAdress)
+        // Parse Mac from string
+        public static bool TryParseMac(string mac, out PhysicalAddress MacAddress)
         {
             byte[] macbytes = new byte[6];
 
             // empty
             if (string.IsNullOrEmpty(mac))
             {
-                MacAdress = new PhysicalAddress(macbytes);
+                MacAddress = new PhysicalAddress(macbytes);
                 return false;
             }
 
@@ -651,11 +651,11 @@ namespace TALTEDEX.BootETH
             }
             catch
             {
-                MacAdress = new PhysicalAddress(macbytes);
+                MacAddress = new PhysicalAddress(macbytes);
                 return false;
             }
 
-            MacAdress = new PhysicalAddress(macbytes);
+            MacAddress = new PhysicalAddress(macbytes);
             return true;
         }
         
@@ -663,16 +663,16 @@ namespace TALTEDEX.BootETH
         {
             switch (GUI_State)
             {
-                case (int)States.Running:
+                case States.Running:
                     // abort
                     // An update that ended while the question was open has set Ready already.
-                    if ((MessageBox.Show("Abort?", "Bootloader running", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) || (GUI_State != (int)States.Running))
+                    if ((MessageBox.Show("Abort?", "Bootloader running", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) || (GUI_State != States.Running))
                         return;
 
                         // Setting Abort lets AutoUpdate stop before the next device and stops
                         // "Successful" from being logged. It is set before the abort, so the
                         // worker's Ready after the native call returns is not overwritten.
-                        GUI_State = (int) States.Abort;
+                        GUI_State = States.Abort;
                         // AbortBOOTPUpdate makes the blocking native call return; the worker
                         // thread then restores the button and unlocks the GUI.
                         AbortBOOTPUpdate();
@@ -681,7 +681,7 @@ namespace TALTEDEX.BootETH
                     break;
 
 
-                case (int)States.Ready:
+                case States.Ready:
                     // Start Update                   
                     if (!System.IO.File.Exists(FWFile.Text))
                     {
@@ -848,8 +848,6 @@ namespace TALTEDEX.BootETH
             }
             else
             {
-                DeviceEventArg d = (DeviceEventArg)e;
-
                 // always reinvalidate the list box
                 DevicesListBox.Invalidate();
             }
@@ -859,7 +857,7 @@ namespace TALTEDEX.BootETH
         private void tabUpdateMode_Selecting(object sender, TabControlCancelEventArgs e)
         {
             // The tab is locked while an update runs so the mode cannot change mid-update.
-            if (GUI_State!=(int)States.Ready)
+            if (GUI_State!=States.Ready)
                 e.Cancel=true;
         }
 

@@ -120,7 +120,7 @@ namespace TALTEDEX.Tests
         {
             Ui.Get<TextBox>(form, "FWFile").Text = Firmware("GardenoETH_2.1.bin");
             Ui.Get<TabControl>(form, "tabUpdateMode").SelectedIndex = 1;
-            TextBox ip = Ui.Get<TextBox>(form, "textcClientIP"), mac = Ui.Get<TextBox>(form, "textClientMAC");
+            TextBox ip = Ui.Get<TextBox>(form, "textClientIP"), mac = Ui.Get<TextBox>(form, "textClientMAC");
             ComboBox adapter = Ui.Get<ComboBox>(form, "comboBoxEthAdapter");
 
             ip.Text = "300.1.1.1";
@@ -200,7 +200,7 @@ namespace TALTEDEX.Tests
         [InlineData("", false)]
         public void MacAddressForms(string text, bool valid)
         {
-            Assert.Equal(valid, ETH_FW_Upload.TryPhraseMac(text, out PhysicalAddress mac));
+            Assert.Equal(valid, ETH_FW_Upload.TryParseMac(text, out PhysicalAddress mac));
             if (valid)
                 Assert.Equal("001122AABBCC", mac.ToString());
         }
