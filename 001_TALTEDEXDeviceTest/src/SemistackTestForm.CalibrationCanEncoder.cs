@@ -823,15 +823,15 @@ namespace TALTEDEX.DeviceTest
         /// </summary>
         bool Encoder_Test_Channel(uint channel)
         {
-            parameter_CheckBox_Bool evalCh, evalz;
+            parameter_CheckBox_Bool plusLine, minusLine;
             string name;
             bool success = true,
                 subSuccess = true;
             PictureBox bit1, bit2, bit3, bit4;
             if (channel == 0)
             {
-                evalCh = parameter_CheckBox_Bool79;
-                evalz = parameter_CheckBox_Bool80;
+                plusLine = parameter_CheckBox_Bool79;
+                minusLine = parameter_CheckBox_Bool80;
                 name = "Encoder Channel A";
                 bit1 = pictureBox36;
                 bit2 = pictureBox61;
@@ -840,8 +840,8 @@ namespace TALTEDEX.DeviceTest
             }
             else if (channel == 1)
             {
-                evalCh = parameter_CheckBox_Bool83;
-                evalz = parameter_CheckBox_Bool84;
+                plusLine = parameter_CheckBox_Bool83;
+                minusLine = parameter_CheckBox_Bool84;
                 name = "Encoder Channel B";
                 bit1 = pictureBox37;
                 bit2 = pictureBox60;
@@ -850,8 +850,8 @@ namespace TALTEDEX.DeviceTest
             }
             else if (channel == 2)
             {
-                evalCh = parameter_CheckBox_Bool86;
-                evalz = parameter_CheckBox_Bool87;
+                plusLine = parameter_CheckBox_Bool86;
+                minusLine = parameter_CheckBox_Bool87;
                 name = "Encoder Channel Z";
                 bit1 = pictureBox58;
                 bit2 = pictureBox59;
@@ -860,8 +860,8 @@ namespace TALTEDEX.DeviceTest
             }
             else
                 return false;
-            evalCh.Checked = true;
-            evalz.Checked = false;
+            plusLine.Checked = true;
+            minusLine.Checked = false;
             subSuccess = true;
             // The 100 ms wait lets the device under test settle its input state after the drive
             // lines change, before 3502 is read.
@@ -891,8 +891,8 @@ namespace TALTEDEX.DeviceTest
                 success = false;
             }
 
-            evalCh.Checked = true;
-            evalz.Checked = true;
+            plusLine.Checked = true;
+            minusLine.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
             status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
@@ -915,8 +915,8 @@ namespace TALTEDEX.DeviceTest
                 encoderData.bits[channel * 4 + 1] = false;
             }
 
-            evalCh.Checked = false;
-            evalz.Checked = true;
+            plusLine.Checked = false;
+            minusLine.Checked = true;
             subSuccess = true;
             Thread.Sleep(100);
             status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
@@ -942,8 +942,8 @@ namespace TALTEDEX.DeviceTest
                 encoderData.bits[channel * 4 + 2] = false;
             }
 
-            evalCh.Checked = false;
-            evalz.Checked = false;
+            plusLine.Checked = false;
+            minusLine.Checked = false;
             subSuccess = true;
             Thread.Sleep(100);
             status = DeviceUnderTest.Parameters[ParaIdTestFirmware.Encoder].ReadFromDevice<uint>();
@@ -966,8 +966,8 @@ namespace TALTEDEX.DeviceTest
 
             // The drive lines are left in the + on / − off state when the test ends, whatever the
             // outcome.
-            evalCh.Checked = true;
-            evalz.Checked = false;
+            plusLine.Checked = true;
+            minusLine.Checked = false;
             return success;
         }
 

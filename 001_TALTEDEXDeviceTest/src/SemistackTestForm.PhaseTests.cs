@@ -53,11 +53,11 @@ namespace TALTEDEX.DeviceTest
             {
                 if (ctrl is GroupBox)
                 {
-                    foreach (Control grp in ctrl.Controls)
+                    foreach (Control child in ctrl.Controls)
                     {
-                        if (grp is PictureBox)
+                        if (child is PictureBox)
                         {
-                            SetImageUnknown((PictureBox)grp);
+                            SetImageUnknown((PictureBox)child);
                         }
                     }
                 }
